@@ -9,6 +9,28 @@ namespace FenvoLin
     [ComSourceInterfaces("FenvoLin._IEwAppXEvents\0\0")]
     public class EwApplicationXClass : IEwApplicationX, EwApplicationX, _IEwAppXEvents_Event
     {
+        public virtual extern event _IEwAppXEvents_openProjectNotifyEventHandler openProjectNotify;
+        public virtual extern event _IEwAppXEvents_onSetActiveProjectNotifyEventHandler onSetActiveProjectNotify;
+        public virtual extern event _IEwAppXEvents_onBeforeCloseProjectNotifyEventHandler onBeforeCloseProjectNotify;
+        public virtual extern event _IEwAppXEvents_onAfterCloseProjectNotifyEventHandler onAfterCloseProjectNotify;
+        public virtual extern event _IEwAppXEvents_onCloseApplicationEventHandler onCloseApplication;
+        public virtual extern event _IEwAppXEvents_onDropEventHandler onDrop;
+        public virtual extern event _IEwAppXEvents_onDragEnterEventHandler onDragEnter;
+        public virtual extern event _IEwAppXEvents_onBeforeDisplayTooltipEventHandler onBeforeDisplayTooltip;
+        public virtual extern event _IEwAppXEvents_onOpenDocumentNotifyEventHandler onOpenDocumentNotify;
+        public virtual extern event _IEwAppXEvents_onCloseDocumentNotifyEventHandler onCloseDocumentNotify;
+        public virtual extern event _IEwAppXEvents_onDocumentBecameCurrentNotifyEventHandler onDocumentBecameCurrentNotify;
+        public virtual extern event _IEwAppXEvents_onContextMenuEventHandler onContextMenu;
+        public virtual extern event _IEwAppXEvents_onPlatformOfflineModeChangedEventHandler onPlatformOfflineModeChanged;
+        public virtual extern event _IEwAppXEvents_onDocumentActivatedNotifyEventHandler onDocumentActivatedNotify;
+        public virtual extern event _IEwAppXEvents_onOpenSelectorDialogEventHandler onOpenSelectorDialog;
+        public virtual extern event _IEwAppXEvents_onSelectChangedSelectorDialogEventHandler onSelectChangedSelectorDialog;
+        public virtual extern event _IEwAppXEvents_onCloseSelectorDialogEventHandler onCloseSelectorDialog;
+        public virtual extern event _IEwAppXEvents_onGetDispInfoSelectorListEventHandler onGetDispInfoSelectorList;
+        public virtual extern event _IEwAppXEvents_onGetDispIconOverlaySelectorListEventHandler onGetDispIconOverlaySelectorList;
+        public virtual extern event _IEwAppXEvents_onContextMenuSelectorDialogEventHandler onContextMenuSelectorDialog;
+        public virtual extern event _IEwAppXEvents_onBeforeShowNotificationDialogEventHandler onBeforeShowNotificationDialog;
+
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1)]
         public virtual extern EwErrorCode runCommand([In][MarshalAs(UnmanagedType.BStr)] string strCommand);

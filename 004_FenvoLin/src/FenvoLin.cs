@@ -20,7 +20,7 @@ namespace FenvoLin
     /// last removal. Every add or remove touches them only while holding the monitor on this
     /// instance.
     /// </summary>
-    internal sealed class _IEwSelectorDialogXEvents_EventProvider : _IEwSelectorDialogXEvents_Event, IDisposable
+    internal sealed partial class _IEwSelectorDialogXEvents_EventProvider : _IEwSelectorDialogXEvents_Event, IDisposable
     {
         /// <summary>
         /// Weak, so the provider does not keep the native component alive. It is read only in Init,
@@ -639,7 +639,7 @@ namespace FenvoLin
     /// three notification dialog events. Its list and connection point are separate from the
     /// selector provider's, so each provider connects and releases on its own.
     /// </summary>
-    internal sealed class _IEwNotificationDialogXEvents_EventProvider : _IEwNotificationDialogXEvents_Event, IDisposable
+    internal sealed partial class _IEwNotificationDialogXEvents_EventProvider : _IEwNotificationDialogXEvents_Event, IDisposable
     {
         private System.WeakReference m_wkConnectionPointContainer;
         private System.Collections.ArrayList m_aEventSinkHelpers;

@@ -11,6 +11,10 @@ namespace FenvoLin
     [System.Runtime.InteropServices.ComImportAttribute()]
     public class EwNotificationDialogXClass : IEwNotificationDialogX, EwNotificationDialogX, _IEwNotificationDialogXEvents_Event
     {   
+        public virtual extern event _IEwNotificationDialogXEvents_onOpenNotificationDialogEventHandler onOpenNotificationDialog;
+        public virtual extern event _IEwNotificationDialogXEvents_onCloseNotificationDialogEventHandler onCloseNotificationDialog;
+        public virtual extern event _IEwNotificationDialogXEvents_onClickNotificationDialogEventHandler onClickNotificationDialog;
+
         [System.Runtime.InteropServices.DispIdAttribute(1)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]

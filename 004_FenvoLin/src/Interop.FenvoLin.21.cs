@@ -206,7 +206,7 @@ namespace FenvoLin
         void onSetActiveProjectNotify([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] FenvoLin.EwProjectX projectX) ;
         
         [System.Runtime.InteropServices.DispIdAttribute(3)]
-        void onBeforeCloseProjectNotify([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] FenvoLin.EwProjectX projectX, out bool bret) ;
+        void onBeforeCloseProjectNotify([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] FenvoLin.EwProjectX projectX, ref bool bret) ;
         
         [System.Runtime.InteropServices.DispIdAttribute(4)]
         void onAfterCloseProjectNotify([System.Runtime.InteropServices.In()] int lProjectID) ;
@@ -216,11 +216,11 @@ namespace FenvoLin
 
         [System.Runtime.InteropServices.DispIdAttribute(11)]
         [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
-        void onDrop([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string strObject, [System.Runtime.InteropServices.In()] uint dwEffect, out bool bret);
+        void onDrop([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string strObject, [System.Runtime.InteropServices.In()] uint dwEffect, ref bool bret);
         
         [System.Runtime.InteropServices.DispIdAttribute(8)]
         [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
-        void onDragEnter([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string strObject, [System.Runtime.InteropServices.In()] uint keyState, out uint dropEffect);
+        void onDragEnter([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string strObject, [System.Runtime.InteropServices.In()] uint keyState, ref uint dropEffect);
 
         [System.Runtime.InteropServices.DispIdAttribute(12)]
         [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
@@ -255,16 +255,16 @@ namespace FenvoLin
 		void onCloseSelectorDialog([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] FenvoLin.EwSelectorDialogX selectorDialogX);
 
 		[System.Runtime.InteropServices.DispIdAttribute(22)]
-		void onGetDispInfoSelectorList([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] FenvoLin.EwSelectorDialogX selectorDialogX, [System.Runtime.InteropServices.In()] int columnIndex, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string objectIdentifier, out bool returnValue);
+		void onGetDispInfoSelectorList([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] FenvoLin.EwSelectorDialogX selectorDialogX, [System.Runtime.InteropServices.In()] int columnIndex, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string objectIdentifier, ref bool returnValue);
 
 		[System.Runtime.InteropServices.DispIdAttribute(23)]
-		void onGetDispIconOverlaySelectorList([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] FenvoLin.EwSelectorDialogX selectorDialogX, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string objectIdentifier, out int returnValue);
+		void onGetDispIconOverlaySelectorList([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] FenvoLin.EwSelectorDialogX selectorDialogX, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string objectIdentifier, ref int returnValue);
 
         [System.Runtime.InteropServices.DispIdAttribute(24)]
         void onContextMenuSelectorDialog([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] FenvoLin.EwSelectorDialogX selectorDialogX, [System.Runtime.InteropServices.In()] int iXPosition, [System.Runtime.InteropServices.In()] int iYPosition, [System.Runtime.InteropServices.In()] uint iMenuID);
         
         [System.Runtime.InteropServices.DispIdAttribute(25)]
-        void onBeforeShowNotificationDialog([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] FenvoLin.EwNotificationDialogX notificationDialogX, out bool bShowNotification);
+        void onBeforeShowNotificationDialog([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] FenvoLin.EwNotificationDialogX notificationDialogX, ref bool bShowNotification);
     }
 
 	[ComVisible(false)]

@@ -123,6 +123,13 @@ namespace FenvoLin
 	[ComSourceInterfaces("FenvoLin._IEwSelectorDialogXEvents\0\0")]
 	public class EwSelectorDialogXClass : IEwSelectorDialogX, EwSelectorDialogX, _IEwSelectorDialogXEvents_Event
 	{
+        public virtual extern event _IEwSelectorDialogXEvents_onOpenSelectorDialogEventHandler onOpenSelectorDialog;
+        public virtual extern event _IEwSelectorDialogXEvents_onSelectChangedSelectorDialogEventHandler onSelectChangedSelectorDialog;
+        public virtual extern event _IEwSelectorDialogXEvents_onCloseSelectorDialogEventHandler onCloseSelectorDialog;
+        public virtual extern event _IEwSelectorDialogXEvents_onGetDispInfoSelectorListEventHandler onGetDispInfoSelectorList;
+        public virtual extern event _IEwSelectorDialogXEvents_onGetDispIconOverlaySelectorListEventHandler onGetDispIconOverlaySelectorList;
+        public virtual extern event _IEwSelectorDialogXEvents_onContextMenuEventHandler onContextMenu;
+
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1)]
 		public virtual extern EwErrorCode show();

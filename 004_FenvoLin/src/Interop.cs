@@ -565,6 +565,13 @@ namespace FenvoLin {
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("FenvoLin._IEwManagerDialogXEvents")]
     public class EwManagerDialogXClass : IEwManagerDialogX, EwManagerDialogX, _IEwManagerDialogXEvents_Event {
+        public virtual extern event _IEwManagerDialogXEvents_onOpenManagerDialogEventHandler onOpenManagerDialog;
+        public virtual extern event _IEwManagerDialogXEvents_onSelectChangedManagerDialogEventHandler onSelectChangedManagerDialog;
+        public virtual extern event _IEwManagerDialogXEvents_onCloseManagerDialogEventHandler onCloseManagerDialog;
+        public virtual extern event _IEwManagerDialogXEvents_onGetDispInfoManagerListEventHandler onGetDispInfoManagerList;
+        public virtual extern event _IEwManagerDialogXEvents_onGetDispIconOverlayManagerListEventHandler onGetDispIconOverlayManagerList;
+        public virtual extern event _IEwManagerDialogXEvents_onContextMenuEventHandler onContextMenu;
+
         /// <summary>
         /// La fonction show() affiche la fenetre de gestion.
         /// </summary>

@@ -1,0 +1,11 @@
+namespace FenvoLin
+{
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    [ComImport, Guid("4EB2088D-AE9C-497C-A1AF-412278D9AC53"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
+    public interface IEwCommandManagerX
+    {
+    }
+}

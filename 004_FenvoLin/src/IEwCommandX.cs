@@ -1,0 +1,11 @@
+namespace FenvoLin
+{
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    [ComImport, Guid("D1465CC0-4816-434A-A65E-21934AA7C2D7"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
+    public interface IEwCommandX
+    {
+    }
+}

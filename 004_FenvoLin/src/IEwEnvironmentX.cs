@@ -1,0 +1,11 @@
+namespace FenvoLin
+{
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    [ComImport, Guid("28F3B473-1EA6-400B-BC08-10F9490648B9"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
+    public interface IEwEnvironmentX
+    {
+    }
+}

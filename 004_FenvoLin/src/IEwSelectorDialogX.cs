@@ -1,0 +1,11 @@
+namespace FenvoLin
+{
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    [ComImport, Guid("CDEE13AA-A68F-435F-BE45-891935613F7B"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
+    public interface IEwSelectorDialogX
+    {
+    }
+}
