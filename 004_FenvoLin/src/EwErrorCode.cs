@@ -3,7 +3,6 @@ using System.Runtime.InteropServices;
 
 namespace FenvoLin
 {
-    [TypeIdentifier("4714D4C0-5AA9-47F7-82FF-458B341E7052", "FenvoLin.EwErrorCode")]
     [Guid("D6BF36DD-8502-48A4-83BA-F29941493E2E")]
     public enum EwErrorCode
     {

@@ -150,4 +150,10 @@ namespace FenvoLin
         k_EW_STR_ESD_CANNOT_CONNECT_TO_PLATFORM,
     }
 
+
+    [Guid("DFE9FD8A-AE33-49AF-BD6F-114BEB82D007")]
+    public enum EwRibbonButtonSize
+    {
+        kButtonSizeUndefined = 0,
+    }
 }

@@ -7,5 +7,9 @@ namespace FenvoLin
     [ComImport, Guid("CDEE13AA-A68F-435F-BE45-891935613F7B"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IEwSelectorDialogX
     {
+        [DispId(3)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        EwRibbonX getEwRibbon(out EwErrorCode errorCode);
     }
 }

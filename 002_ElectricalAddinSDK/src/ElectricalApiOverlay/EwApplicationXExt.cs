@@ -3,7 +3,6 @@
  * title block objects in that order and returning the first name found. It returns an empty string
  * when there is no active document or none of the three applies.
  */
-using ElectricalAddinSDK.Extensions;
 using FenvoLin;
 using ElectricalAddinSDK.General;
 using NLog;
