@@ -619,4 +619,9 @@ namespace FenvoLin
     {
     }
 
+
+    [ComImport, Guid("9A02A344-94BB-4F95-A133-45E09A42D6C5")]
+    public interface EwProjectManagerX : IEwProjectManagerX
+    {
+    }
 }

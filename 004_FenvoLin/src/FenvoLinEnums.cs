@@ -106,6 +106,7 @@ namespace FenvoLin
     [Guid("B028DDB1-B0A8-4739-ABEE-E667A40EB6E8")]
     public enum EwRibbonControlType
     {
+        kRibbonControlButton = 0,
     }
 
     [Guid("D12D32B0-B214-480E-BB9B-8DAD2F580146")]

@@ -52,5 +52,22 @@ namespace FenvoLin
         [DispId(26)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string getName();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(41)]
+        EwErrorCode activate();
+
+        [DispId(2)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        EwEnvironmentX getEwEnvironment(out EwErrorCode errorCode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(4)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        EwProjectX getEwProjectCurrent(out EwErrorCode errorCode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1)]
+        EwErrorCode runCommand([In][MarshalAs(UnmanagedType.BStr)] string strCommand);
     }
 }

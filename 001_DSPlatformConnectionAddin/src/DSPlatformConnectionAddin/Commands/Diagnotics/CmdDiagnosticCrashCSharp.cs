@@ -4,7 +4,6 @@
  */
 using DSPlatformConnectionAddin.Commands.Diagnotics;
 using ElectricalAddinSDK.Commands;
-using ElectricalAddinSDK.Exceptions;
 using ElectricalAddinSDK.General;
 using System.Threading;
 

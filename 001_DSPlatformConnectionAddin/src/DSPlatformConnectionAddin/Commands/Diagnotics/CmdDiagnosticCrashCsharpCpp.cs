@@ -2,9 +2,7 @@
  * Provides a diagnostic command that asks the host application to run its own crash command, so
  * the failure crosses from managed into native code.
  */
-using DSPlatformConnectionAddin.Actions;
 using ElectricalAddinSDK.Commands;
-using ElectricalAddinSDK.Exceptions;
 using ElectricalAddinSDK.General;
 
 namespace DSPlatformConnectionAddin.Commands.Diagnotics

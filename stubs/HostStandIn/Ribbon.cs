@@ -1,0 +1,449 @@
+// Stand-in for the CAD host: its ribbon (tabs, groups, controls, quick access toolbar) and caption bar.
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using FenvoLin;
+
+namespace HostStandIn
+{
+    /// <summary>What the host did, in order; each line is also printed.</summary>
+    public static class Journal
+    {
+        public static List<string> Lines { get; } = new List<string>();
+
+        public static void Write(string line)
+        {
+            Lines.Add(line);
+            System.Console.WriteLine(line);
+        }
+    }
+
+    internal static class Ids
+    {
+        private static int next = 40000;
+        public static int Next() => next++;
+
+        public static T At<T>(List<T> list, int index, out EwErrorCode errorCode) where T : class
+        {
+            errorCode = index >= 0 && index < list.Count ? EwErrorCode.EW_NO_ERROR : EwErrorCode.EW_BAD_INPUTS;
+            return errorCode == EwErrorCode.EW_NO_ERROR ? list[index] : null;
+        }
+
+        public static int Insert<T>(List<T> list, int index, T item)
+        {
+            int at = index < 0 || index > list.Count ? list.Count : index;
+            list.Insert(at, item);
+            return at;
+        }
+
+        public static EwErrorCode RemoveAt<T>(List<T> list, int index)
+        {
+            if (index < 0 || index >= list.Count)
+            {
+                return EwErrorCode.EW_BAD_INPUTS;
+            }
+            list.RemoveAt(index);
+            return EwErrorCode.EW_NO_ERROR;
+        }
+    }
+
+    public partial class Ribbon : EwRibbonX
+    {
+        public string Name { get; }
+        public List<RibbonTab> Tabs { get; } = new List<RibbonTab>();
+        public QuickAccess QuickAccess { get; }
+
+        public Ribbon(string name)
+        {
+            Name = name;
+            QuickAccess = new QuickAccess(name);
+        }
+
+        public EwRibbonTabX insertTab(string strCaption, int iIndex, out EwErrorCode errorCode)
+        {
+            var tab = new RibbonTab(this, strCaption);
+            Ids.Insert(Tabs, iIndex, tab);
+            Journal.Write(Name + " ribbon: tab added " + strCaption);
+            errorCode = EwErrorCode.EW_NO_ERROR;
+            return tab;
+        }
+
+        public EwRibbonTabX addTab(string strCaption, out EwErrorCode errorCode) => insertTab(strCaption, -1, out errorCode);
+
+        public EwRibbonTabX getTabAt(int iIndex, out EwErrorCode errorCode) => Ids.At(Tabs, iIndex, out errorCode);
+
+        public int getTabCount(out EwErrorCode errorCode)
+        {
+            errorCode = EwErrorCode.EW_NO_ERROR;
+            return Tabs.Count;
+        }
+
+        public EwErrorCode removeTab(int iIndex)
+        {
+            string caption = iIndex >= 0 && iIndex < Tabs.Count ? Tabs[iIndex].Caption : null;
+            EwErrorCode result = Ids.RemoveAt(Tabs, iIndex);
+            if (result == EwErrorCode.EW_NO_ERROR)
+            {
+                Journal.Write(Name + " ribbon: tab removed " + caption);
+            }
+            return result;
+        }
+
+        public EwRibbonTabX findTabByID(int iID, out EwErrorCode errorCode)
+        {
+            RibbonTab tab = Tabs.FirstOrDefault(t => t.ID == iID);
+            errorCode = tab == null ? EwErrorCode.EW_DOES_NOT_EXIST_ERROR : EwErrorCode.EW_NO_ERROR;
+            return tab;
+        }
+
+        public EwRibbonQuickAccessControlX getQuickAccessControl(out EwErrorCode errorCode)
+        {
+            errorCode = EwErrorCode.EW_NO_ERROR;
+            return QuickAccess;
+        }
+
+        public EwErrorCode recalcLayout()
+        {
+            Journal.Write(Name + " ribbon: layout recalculated");
+            return EwErrorCode.EW_NO_ERROR;
+        }
+
+        public RibbonControl FindControl(string command) =>
+            Tabs.SelectMany(t => t.Groups).SelectMany(g => g.Controls).FirstOrDefault(c => c.Command == command);
+
+        public void Print(TextWriter writer)
+        {
+            writer.WriteLine(Name + " ribbon");
+            foreach (RibbonTab tab in Tabs)
+            {
+                writer.WriteLine("  tab " + tab.ID + " \"" + tab.Caption + "\"");
+                foreach (RibbonGroup group in tab.Groups)
+                {
+                    writer.WriteLine("    group " + group.ID + " \"" + group.Caption + "\"");
+                    foreach (RibbonControl control in group.Controls)
+                    {
+                        writer.WriteLine("      " + control.Describe());
+                    }
+                }
+            }
+            writer.WriteLine("  quick access toolbar");
+            foreach (RibbonControl control in QuickAccess.Controls)
+            {
+                writer.WriteLine("    " + control.Describe() + (QuickAccess.DefaultControls.Contains(control.ID) ? " default" : ""));
+            }
+        }
+    }
+
+    public partial class RibbonTab : EwRibbonTabX
+    {
+        public Ribbon Ribbon { get; }
+        public int ID { get; } = Ids.Next();
+        public string Caption { get; private set; }
+        public List<RibbonGroup> Groups { get; } = new List<RibbonGroup>();
+
+        public RibbonTab(Ribbon ribbon, string caption)
+        {
+            Ribbon = ribbon;
+            Caption = caption;
+        }
+
+        public int getID(out EwErrorCode errorCode)
+        {
+            errorCode = EwErrorCode.EW_NO_ERROR;
+            return ID;
+        }
+
+        public string getCaption(out EwErrorCode errorCode)
+        {
+            errorCode = EwErrorCode.EW_NO_ERROR;
+            return Caption;
+        }
+
+        public EwErrorCode setCaption(string strCaption)
+        {
+            Caption = strCaption;
+            return EwErrorCode.EW_NO_ERROR;
+        }
+
+        public EwRibbonGroupX insertGroup(string strCaption, int iIndex, out EwErrorCode errorCode)
+        {
+            var group = new RibbonGroup(this, strCaption);
+            Ids.Insert(Groups, iIndex, group);
+            Journal.Write(Ribbon.Name + " ribbon: group added " + Caption + "/" + strCaption);
+            errorCode = EwErrorCode.EW_NO_ERROR;
+            return group;
+        }
+
+        public EwRibbonGroupX addGroup(string strCaption, out EwErrorCode errorCode) => insertGroup(strCaption, -1, out errorCode);
+
+        public EwRibbonGroupX getGroupAt(int iIndex, out EwErrorCode errorCode) => Ids.At(Groups, iIndex, out errorCode);
+
+        public int getGroupCount(out EwErrorCode errorCode)
+        {
+            errorCode = EwErrorCode.EW_NO_ERROR;
+            return Groups.Count;
+        }
+
+        public EwErrorCode removeGroup(int iIndex)
+        {
+            string caption = iIndex >= 0 && iIndex < Groups.Count ? Groups[iIndex].Caption : null;
+            EwErrorCode result = Ids.RemoveAt(Groups, iIndex);
+            if (result == EwErrorCode.EW_NO_ERROR)
+            {
+                Journal.Write(Ribbon.Name + " ribbon: group removed " + Caption + "/" + caption);
+            }
+            return result;
+        }
+    }
+
+    public partial class RibbonGroup : EwRibbonGroupX
+    {
+        public RibbonTab Tab { get; }
+        public int ID { get; } = Ids.Next();
+        public string Caption { get; }
+        public List<RibbonControl> Controls { get; } = new List<RibbonControl>();
+
+        public RibbonGroup(RibbonTab tab, string caption)
+        {
+            Tab = tab;
+            Caption = caption;
+        }
+
+        public int getID(out EwErrorCode errorCode)
+        {
+            errorCode = EwErrorCode.EW_NO_ERROR;
+            return ID;
+        }
+
+        public string getCaption(out EwErrorCode errorCode)
+        {
+            errorCode = EwErrorCode.EW_NO_ERROR;
+            return Caption;
+        }
+
+        public EwRibbonControlX insertControl(int iIndex, EwRibbonControlType eRibbonControlType, string strCommand, out EwErrorCode errorCode)
+        {
+            var control = new RibbonControl(Tab.Ribbon, Ids.Next(), eRibbonControlType, strCommand);
+            Ids.Insert(Controls, iIndex, control);
+            Journal.Write(Tab.Ribbon.Name + " ribbon: button added " + Tab.Caption + "/" + Caption + "/" + strCommand);
+            errorCode = EwErrorCode.EW_NO_ERROR;
+            return control;
+        }
+
+        public EwRibbonControlX getControlAt(int iIndex, out EwErrorCode errorCode) => Ids.At(Controls, iIndex, out errorCode);
+
+        public int getControlCount(out EwErrorCode errorCode)
+        {
+            errorCode = EwErrorCode.EW_NO_ERROR;
+            return Controls.Count;
+        }
+
+        public EwErrorCode removeControl(int iIndex)
+        {
+            string command = iIndex >= 0 && iIndex < Controls.Count ? Controls[iIndex].Command : null;
+            EwErrorCode result = Ids.RemoveAt(Controls, iIndex);
+            if (result == EwErrorCode.EW_NO_ERROR)
+            {
+                Journal.Write(Tab.Ribbon.Name + " ribbon: button removed " + Tab.Caption + "/" + Caption + "/" + command);
+            }
+            return result;
+        }
+    }
+
+    public partial class RibbonControl : EwRibbonControlX
+    {
+        private readonly Ribbon ribbon;
+        public int ID { get; }
+        public EwRibbonControlType Type { get; }
+        public string Command { get; }
+        public string Caption { get; private set; }
+        public string ToolTip { get; private set; }
+        public string Description { get; private set; }
+        public string Category { get; private set; }
+        public string IconPath { get; private set; }
+        public bool BeginGroup { get; private set; }
+
+        public RibbonControl(Ribbon ribbon, int id, EwRibbonControlType type, string command)
+        {
+            this.ribbon = ribbon;
+            ID = id;
+            Type = type;
+            Command = command;
+        }
+
+        public string Describe() =>
+            "control " + ID + " \"" + Caption + "\" command=" + Command + " tooltip=\"" + ToolTip + "\" description=\"" + Description +
+            "\" category=\"" + Category + "\" icon=" + IconPath + (BeginGroup ? " begin-group" : "");
+
+        public int getID(out EwErrorCode errorCode)
+        {
+            errorCode = EwErrorCode.EW_NO_ERROR;
+            return ID;
+        }
+
+        public string getCaption(out EwErrorCode errorCode)
+        {
+            errorCode = EwErrorCode.EW_NO_ERROR;
+            return Caption;
+        }
+
+        public string getCommand(out EwErrorCode errorCode)
+        {
+            errorCode = EwErrorCode.EW_NO_ERROR;
+            return Command;
+        }
+
+        public EwErrorCode setCaption(string strCaption) => Set(() => Caption = strCaption);
+        public EwErrorCode setToolTip(string strToolTip) => Set(() => ToolTip = strToolTip);
+        public EwErrorCode setDescription(string strDescription) => Set(() => Description = strDescription);
+        public EwErrorCode setCategory(string strCategory) => Set(() => Category = strCategory);
+        public EwErrorCode setBeginGroup(bool bBeginGroup) => Set(() => BeginGroup = bBeginGroup);
+        public EwErrorCode setIconFromImage(string strImageFilePath, EwRibbonButtonSize eButtonSize, uint crMask = 16777215) => Set(() => IconPath = strImageFilePath);
+
+        public bool isOnQuickAccess(out EwErrorCode errorCode)
+        {
+            errorCode = EwErrorCode.EW_NO_ERROR;
+            return ribbon.QuickAccess.Controls.Any(c => c.ID == ID);
+        }
+
+        private static EwErrorCode Set(System.Action set)
+        {
+            set();
+            return EwErrorCode.EW_NO_ERROR;
+        }
+    }
+
+    public partial class QuickAccess : EwRibbonQuickAccessControlX
+    {
+        private readonly string ribbonName;
+        public List<RibbonControl> Controls { get; } = new List<RibbonControl>();
+        public List<int> DefaultControls { get; } = new List<int>();
+
+        public QuickAccess(string ribbonName)
+        {
+            this.ribbonName = ribbonName;
+        }
+
+        public EwRibbonControlX getControlAt(int iIndex, out EwErrorCode errorCode) => Ids.At(Controls, iIndex, out errorCode);
+
+        public int getControlCount(out EwErrorCode errorCode)
+        {
+            errorCode = EwErrorCode.EW_NO_ERROR;
+            return Controls.Count;
+        }
+
+        public EwRibbonControlX addRibbonControlAt(int iIndex, int iControlId, EwRibbonControlType eType, string strCommand, out EwErrorCode errorCode)
+        {
+            var control = new RibbonControl(null, iControlId, eType, strCommand);
+            Ids.Insert(Controls, iIndex, control);
+            Journal.Write(ribbonName + " ribbon: quick access added " + strCommand);
+            errorCode = EwErrorCode.EW_NO_ERROR;
+            return control;
+        }
+
+        public EwRibbonControlX addRibbonControl(int iControlId, EwRibbonControlType eType, string strCommand, out EwErrorCode errorCode) =>
+            addRibbonControlAt(-1, iControlId, eType, strCommand, out errorCode);
+
+        public EwErrorCode removeControlByID(int iControlId)
+        {
+            int index = Controls.FindIndex(c => c.ID == iControlId);
+            if (index < 0)
+            {
+                return EwErrorCode.EW_DOES_NOT_EXIST_ERROR;
+            }
+            Journal.Write(ribbonName + " ribbon: quick access removed " + Controls[index].Command);
+            Controls.RemoveAt(index);
+            DefaultControls.Remove(iControlId);
+            return EwErrorCode.EW_NO_ERROR;
+        }
+
+        public EwErrorCode addToDefaultControls(int iControlId)
+        {
+            DefaultControls.Add(iControlId);
+            return EwErrorCode.EW_NO_ERROR;
+        }
+    }
+
+    public partial class CaptionBar : EwCaptionBarX
+    {
+        public List<CaptionBarControl> Controls { get; } = new List<CaptionBarControl>();
+
+        public EwCaptionBarControlX addControl(string strCommand, out EwErrorCode errorCode)
+        {
+            var control = new CaptionBarControl(Ids.Next(), strCommand);
+            Controls.Add(control);
+            Journal.Write("caption bar: control added " + strCommand);
+            errorCode = EwErrorCode.EW_NO_ERROR;
+            return control;
+        }
+
+        public EwErrorCode removeControlByID(int iID)
+        {
+            CaptionBarControl control = Controls.FirstOrDefault(c => c.ID == iID);
+            if (control == null)
+            {
+                return EwErrorCode.EW_DOES_NOT_EXIST_ERROR;
+            }
+            Controls.Remove(control);
+            Journal.Write("caption bar: control removed " + control.Command);
+            return EwErrorCode.EW_NO_ERROR;
+        }
+
+        public void Print(TextWriter writer)
+        {
+            writer.WriteLine("caption bar");
+            foreach (CaptionBarControl control in Controls)
+            {
+                writer.WriteLine("  control " + control.ID + " \"" + control.Caption + "\" command=" + control.Command + " tooltip=\"" + control.ToolTip + "\" icon=" + control.IconPath + " style=" + control.Style);
+            }
+        }
+    }
+
+    public partial class CaptionBarControl : EwCaptionBarControlX
+    {
+        public int ID { get; }
+        public string Command { get; }
+        public string Caption { get; private set; }
+        public string ToolTip { get; private set; }
+        public string IconPath { get; private set; }
+        public EwCaptionBarPushButtonStyle Style { get; private set; }
+
+        public CaptionBarControl(int id, string command)
+        {
+            ID = id;
+            Command = command;
+        }
+
+        public int getID() => ID;
+
+        public string getCommand(out EwErrorCode errorCode)
+        {
+            errorCode = EwErrorCode.EW_NO_ERROR;
+            return Command;
+        }
+
+        public EwErrorCode setCaption(string strCaption)
+        {
+            Caption = strCaption;
+            return EwErrorCode.EW_NO_ERROR;
+        }
+
+        public EwErrorCode setToolTip(string strToolTip)
+        {
+            ToolTip = strToolTip;
+            return EwErrorCode.EW_NO_ERROR;
+        }
+
+        public EwErrorCode setIconFromImage(string strImageFilePath, uint crMask = 16777215)
+        {
+            IconPath = strImageFilePath;
+            return EwErrorCode.EW_NO_ERROR;
+        }
+
+        public EwErrorCode setStyle(EwCaptionBarPushButtonStyle eCaptionBarPushButtonStyle)
+        {
+            Style = eCaptionBarPushButtonStyle;
+            return EwErrorCode.EW_NO_ERROR;
+        }
+    }
+}
