@@ -21,11 +21,18 @@ namespace SampleAddin
         {
             return base.OnConnectToFenvoLin(ewApplicationX, ewAPIX, progress);
         }
+
+        // Likewise, so that the container's reset finds this add-in's entries.
+        protected override bool OnDisconnectFromFenvoLin()
+        {
+            return base.OnDisconnectFromFenvoLin();
+        }
     }
 
     /// <summary>A button in the "Sample" tab, "Tools" group, also placed on the quick access toolbar.</summary>
     public class SampleRibbonCommand : AbstractRibbonCommand
     {
+        public override int CreationOrder => 0;
         public override string CommandName => "SampleHello";
         protected override string RibbonTabSelector => "Sample";
         protected override string RibbonGroupSelector => "Tools";
@@ -53,6 +60,7 @@ namespace SampleAddin
     /// <summary>A caption-bar button that reports the rectangle it was clicked in.</summary>
     public class SampleCaptionBarCommand : AbstractCaptionBarCommand
     {
+        public override int CreationOrder => 1;
         public override string CommandName => "SampleCaption";
         protected override string ControlCaption => "Sample";
         protected override string ControlImagePath => "caption.png";

@@ -24,10 +24,15 @@ namespace HostStandIn
             Verbs["run"] = line => Application.runCommand(line);
             Verbs["ribbon"] = _ => PrintRibbons();
             Verbs["quit"] = _ => Quit();
-            AddFeatureVerbs();
+            AddDialogVerbs();
+            AddPlatformVerbs();
+            AddSpreadsheetVerbs();
         }
 
-        partial void AddFeatureVerbs();
+        // Each feature's file adds its verbs: dialogs and documents, the platform, the spreadsheet add-in's host part.
+        partial void AddDialogVerbs();
+        partial void AddPlatformVerbs();
+        partial void AddSpreadsheetVerbs();
 
         /// <summary>Loads the add-in assembly, creates its add-in class and connects it, as the host does at its start.</summary>
         public bool Load(string addinPath)
