@@ -11,5 +11,8 @@ namespace FenvoLin
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         EwRibbonX getEwRibbon(out EwErrorCode errorCode);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(10)]
+        EwDialogSelectorType getEwDialogSelectorType(out EwErrorCode errorCode);
     }
 }

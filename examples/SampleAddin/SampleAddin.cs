@@ -1,5 +1,7 @@
+using System;
 using System.Runtime.InteropServices;
 using ElectricalAddinSDK.Commands;
+using ElectricalAddinSDK.Commands.RibonnBarManager;
 using ElectricalAddinSDK.ElectricalApiOverlay;
 using ElectricalAddinSDK.General;
 using FenvoLin;
@@ -15,6 +17,12 @@ namespace SampleAddin
         public SampleAddin() : base(string.Empty)
         {
         }
+
+        [ComRegisterFunction]
+        public static void Register(Type t) => RegisterAddin(t, "Sample add-in", "The SDK's example add-in");
+
+        [ComUnregisterFunction]
+        public static void Unregister(Type t) => UnregisterAddin(t);
 
         // Overridden here so that the calling assembly seen by the SDK is this add-in.
         protected override bool OnConnectToFenvoLin(EwApplicationX ewApplicationX, EwAPIX ewAPIX, ManagedEwProgressDialog progress)
@@ -76,6 +84,53 @@ namespace SampleAddin
         {
             errorCode = EwErrorCode.EW_NO_ERROR;
             return "Sample caption-bar button";
+        }
+    }
+
+    /// <summary>A button on the 2D cabinet layout manager's ribbon while that dialog is open.</summary>
+    public class SampleCabinetCommand : AbstractCabinetManagerRibbonCommand
+    {
+        public override string CommandName => "SampleCabinet";
+        protected override string RibbonTabSelector => "Sample";
+        protected override string RibbonGroupSelector => "Cabinet";
+        protected override string ControlCaption => "Cabinet";
+        protected override string ControlImagePath => "cabinet.png";
+        protected override EwRibbonControlType RibbonControlType => EwRibbonControlType.kRibbonControlButton;
+
+        public override EwErrorCode Execute(EwCommandContextX commandContextX, EwDialogManagerType ewDialogManagerType)
+        {
+            AddinContainer.Get<Logger>().Info("SampleCabinet ran for " + ewDialogManagerType);
+            return EwErrorCode.EW_NO_ERROR;
+        }
+
+        public override string getDescription(out EwErrorCode errorCode)
+        {
+            errorCode = EwErrorCode.EW_NO_ERROR;
+            return "Shows the manager dialog it was clicked in";
+        }
+    }
+
+    /// <summary>A button on the symbol and title block selectors' ribbons while one is open.</summary>
+    public class SampleSelectorCommand : AbstractMultiSelectorRibbonCommand
+    {
+        public override string CommandName => "SampleSelector";
+        protected override EwDialogSelectorType[] ListOfDialogSelectorTypes => new[] { EwDialogSelectorType.kEwDialogSymbolSelector, EwDialogSelectorType.kEwDialogTitleBlockSelector };
+        protected override string RibbonTabSelector => "Sample";
+        protected override string RibbonGroupSelector => "Selector";
+        protected override string ControlCaption => "Selector";
+        protected override string ControlImagePath => "selector.png";
+        protected override EwRibbonControlType RibbonControlType => EwRibbonControlType.kRibbonControlButton;
+
+        public override EwErrorCode Execute(EwCommandContextX commandContextX, EwSelectorDialogX ewSelectorDialogX)
+        {
+            AddinContainer.Get<Logger>().Info("SampleSelector ran for " + ewSelectorDialogX?.getEwDialogSelectorType(out _));
+            return EwErrorCode.EW_NO_ERROR;
+        }
+
+        public override string getDescription(out EwErrorCode errorCode)
+        {
+            errorCode = EwErrorCode.EW_NO_ERROR;
+            return "Shows the selector dialog it was clicked in";
         }
     }
 }

@@ -19,7 +19,7 @@ namespace Tests.ElectricalAddinSDK
             using (var sample = new SampleSession())
             {
                 Application host = sample.Session.Application;
-                Assert.Equal(new[] { "SampleHello", "SampleCaption" }, host.CommandManager.Names);
+                Assert.Equal(new[] { "SampleHello", "SampleCabinet", "SampleSelector", "SampleCaption" }, host.CommandManager.Names);
 
                 RibbonTab tab = Assert.Single(host.Ribbon.Tabs);
                 Assert.Equal("Sample", tab.Caption);

@@ -18,6 +18,35 @@ namespace ElectricalAddinSDK.Commands
 		{
 		}
 
+		public override EwErrorCode Register()
+		{
+			var ewErrorCode = base.Register();
+			if (ewErrorCode != EwErrorCode.EW_NO_ERROR)
+				return ewErrorCode;
+			// Each listed manager dialog gets the button when it opens and loses it when it closes.
+			foreach (var ewDialogManagerType in ListOfDialogManagerTypes)
+			{
+				var ewManager = AddinContainer.Get<EwApplicationX>().getEwManagerDialogObject(ewDialogManagerType, out ewErrorCode);
+				if (ewManager == null || ewErrorCode != EwErrorCode.EW_NO_ERROR)
+					return ewErrorCode;
+				dictOfManagerDialog[ewDialogManagerType] = ewManager;
+				ewManager.onOpenManagerDialog += OnOpenManagerDialog;
+				ewManager.onCloseManagerDialog += OnCloseManagerDialog;
+			}
+			return EwErrorCode.EW_NO_ERROR;
+		}
+
+		public override EwErrorCode Unregister()
+		{
+			foreach (var ewManager in dictOfManagerDialog.Values)
+			{
+				ewManager.onOpenManagerDialog -= OnOpenManagerDialog;
+				ewManager.onCloseManagerDialog -= OnCloseManagerDialog;
+			}
+			dictOfManagerDialog.Clear();
+			return base.Unregister();
+		}
+
 		public override EwErrorCode execute(EwCommandContextX commandContextX)
 		{
 			return Execute(commandContextX, GetCurrentEwDialogManagerType());

@@ -9,6 +9,7 @@
  */
 using System.Collections.Generic;
 using System.Linq;
+using ElectricalAddinSDK.General;
 using FenvoLin;
 
 namespace ElectricalAddinSDK.Commands
@@ -24,6 +25,46 @@ namespace ElectricalAddinSDK.Commands
         /// as the active dialog.
         /// </summary>
         private readonly List<EwSelectorDialogX> lstOfEwSelectorDialogX = new List<EwSelectorDialogX>();
+
+        public override EwErrorCode Register()
+        {
+            EwErrorCode ewErrorCode = base.Register();
+            if (ewErrorCode != EwErrorCode.EW_NO_ERROR)
+            {
+                return ewErrorCode;
+            }
+            EwApplicationX ewApplicationX = AddinContainer.Get<EwApplicationX>();
+            ewApplicationX.onOpenSelectorDialog += OnOpenListedSelectorDialog;
+            ewApplicationX.onCloseSelectorDialog += OnCloseListedSelectorDialog;
+            return EwErrorCode.EW_NO_ERROR;
+        }
+
+        public override EwErrorCode Unregister()
+        {
+            EwApplicationX ewApplicationX = AddinContainer.Get<EwApplicationX>();
+            ewApplicationX.onOpenSelectorDialog -= OnOpenListedSelectorDialog;
+            ewApplicationX.onCloseSelectorDialog -= OnCloseListedSelectorDialog;
+            return base.Unregister();
+        }
+
+        private bool IsListed(EwSelectorDialogX ewSelectorDialogX) =>
+            ewSelectorDialogX != null && ListOfDialogSelectorTypes.Contains(ewSelectorDialogX.getEwDialogSelectorType(out _));
+
+        private void OnOpenListedSelectorDialog(EwSelectorDialogX ewSelectorDialogX)
+        {
+            if (IsListed(ewSelectorDialogX))
+            {
+                OnOpenSelectorDialog(ewSelectorDialogX);
+            }
+        }
+
+        private void OnCloseListedSelectorDialog(EwSelectorDialogX ewSelectorDialogX)
+        {
+            if (IsListed(ewSelectorDialogX))
+            {
+                OnCloseSelectorDialog(ewSelectorDialogX);
+            }
+        }
 
         public override EwErrorCode execute(EwCommandContextX commandContextX)
         {
