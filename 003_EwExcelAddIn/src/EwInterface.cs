@@ -46,10 +46,19 @@ namespace EwExcelAddIn
                     }
                 }
             }
+            if (mFenvoLinInstance.mEwApplicationX != null && mEwDialogProjectManager == null)
+            {
+                FenvoLin.EwErrorCode nRet;
+                mEwDialogProjectManager = mFenvoLinInstance.mEwApplicationX.getEwDialogProjectManager(out nRet);
+                mEwDialogProjectManager.onOpenProjectManager += onOpenProjectManager;
+                mEwDialogProjectManager.onCloseProjectManager += onCloseProjectManager;
+            }
             return mFenvoLinInstance.mEwApplicationX != null;
         }
         public void release()
         {
+            mFenvoLinInstance?.releaseCOMObject();
+            mEwDialogProjectManager = null;
         }
         public void startElecworks()
         {
@@ -156,5 +165,6 @@ namespace EwExcelAddIn
                 System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo(strLogFile) { UseShellExecute = true });
         }
         private EwMacroManager mEwMacroManager = new EwMacroManager();
+        private FenvoLin.EwDialogProjectManagerX mEwDialogProjectManager;
     }
 }

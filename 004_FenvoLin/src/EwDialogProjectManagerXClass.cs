@@ -10,6 +10,9 @@ namespace FenvoLin
     [ComImport]
     public class EwDialogProjectManagerXClass : IEwDialogProjectManagerX, EwDialogProjectManagerX, _IEwDialogProjectManagerXEvents_Event
     {
+        public virtual extern event _IEwDialogProjectManagerXEvents_onOpenProjectManagerEventHandler onOpenProjectManager;
+        public virtual extern event _IEwDialogProjectManagerXEvents_onCloseProjectManagerEventHandler onCloseProjectManager;
+
         [DispId(1)]
         public virtual extern EwErrorCode show();
 

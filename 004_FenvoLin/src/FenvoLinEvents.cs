@@ -230,9 +230,26 @@ namespace FenvoLin
     {
     }
 
+    [ComImport, Guid("F214FEAE-2893-401B-8DA5-76ED64495CBF"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden)]
+    public interface _IEwDialogProjectManagerXEvents
+    {
+        [DispId(1)]
+        void onOpenProjectManager();
+        [DispId(2)]
+        void onCloseProjectManager();
+    }
+
     [TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
     public interface _IEwDialogProjectManagerXEvents_Event
     {
+        event _IEwDialogProjectManagerXEvents_onOpenProjectManagerEventHandler onOpenProjectManager;
+        event _IEwDialogProjectManagerXEvents_onCloseProjectManagerEventHandler onCloseProjectManager;
     }
+
+    [ComVisible(false)]
+    public delegate void _IEwDialogProjectManagerXEvents_onOpenProjectManagerEventHandler();
+
+    [ComVisible(false)]
+    public delegate void _IEwDialogProjectManagerXEvents_onCloseProjectManagerEventHandler();
 
 }

@@ -66,6 +66,16 @@ namespace FenvoLin
         [return: MarshalAs(UnmanagedType.Interface)]
         EwProjectX getEwProjectCurrent(out EwErrorCode errorCode);
 
+        [DispId(21)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        EwDialogMacroSelectorX getEwDialogMacroSelector(out EwErrorCode errorCode);
+
+        [DispId(47)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        EwDialogProjectManagerX getEwDialogProjectManager(out EwErrorCode errorCode);
+
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1)]
         EwErrorCode runCommand([In][MarshalAs(UnmanagedType.BStr)] string strCommand);

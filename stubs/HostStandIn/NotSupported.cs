@@ -177,9 +177,6 @@ namespace HostStandIn
 
     public partial class Application
     {
-        public EwErrorCode activate() => throw new NotSupportedException();
-        public EwEnvironmentX getEwEnvironment(out EwErrorCode errorCode) => throw new NotSupportedException();
-        public EwProjectX getEwProjectCurrent(out EwErrorCode errorCode) => throw new NotSupportedException();
         public event _IEwAppXEvents_openProjectNotifyEventHandler openProjectNotify;
         public event _IEwAppXEvents_onSetActiveProjectNotifyEventHandler onSetActiveProjectNotify;
         public event _IEwAppXEvents_onBeforeCloseProjectNotifyEventHandler onBeforeCloseProjectNotify;
@@ -198,6 +195,18 @@ namespace HostStandIn
         public event _IEwAppXEvents_onGetDispIconOverlaySelectorListEventHandler onGetDispIconOverlaySelectorList;
         public event _IEwAppXEvents_onContextMenuSelectorDialogEventHandler onContextMenuSelectorDialog;
         public event _IEwAppXEvents_onBeforeShowNotificationDialogEventHandler onBeforeShowNotificationDialog;
+    }
+
+    public partial class ProjectManager
+    {
+        public object getEwProjectArray(out EwErrorCode errorCode) => throw new NotSupportedException();
+        public EwProjectX findEwProjectByID(int lID, out EwErrorCode errorCode) => throw new NotSupportedException();
+        public EwProjectX findEwProjectByName(string strName, out EwErrorCode errorCode) => throw new NotSupportedException();
+        public EwErrorCode archive(object vProjectIDArray, string strFilePath, bool bWithDependencies) => throw new NotSupportedException();
+        public object unarchive(string strFilePath, bool bWithDependencies, out EwErrorCode errorCode) => throw new NotSupportedException();
+        public EwProjectX findProjectFromFilePath(string strFilePath, out EwErrorCode errorCode) => throw new NotSupportedException();
+        public bool getGenerateAutomatedDrawings(out EwErrorCode errorCode) => throw new NotSupportedException();
+        public EwErrorCode setGenerateAutomatedDrawings(bool bGenerateAutomatedDrawings) => throw new NotSupportedException();
     }
 
     public partial class Ribbon

@@ -51,6 +51,13 @@ namespace DSPlatformConnectionAddin.Controllers
         private bool disposedValue;
         private bool isOfflineMode;
 
+        public PassportGlobalAuthenticationManager()
+        {
+            stopKeepAliveDuringOfflineMode = new ManualResetEvent(true);
+            keepAliveWaitingDuration = TimeSpan.FromMinutes(5);
+            AddinContainer.Get<FenvoLin.EwApplicationX>().onPlatformOfflineModeChanged += PassportGlobalAuthenticationManager_onPlatformOfflineModeChanged;
+        }
+
         protected virtual void Dispose(bool disposing)
         {
             if (!disposedValue)
