@@ -38,11 +38,7 @@ namespace HostStandIn
             return EwErrorCode.EW_NO_ERROR;
         }
 
-        public object getParameterList(out EwErrorCode errorCode)
-        {
-            errorCode = EwErrorCode.EW_NO_ERROR;
-            return Parameters;
-        }
+        public object getParameterList(out EwErrorCode errorCode) => Reply.Ok(Parameters, out errorCode);
     }
 
     public partial class CommandContext : EwCommandContextX

@@ -47,11 +47,7 @@ namespace HostStandIn
             return dialog;
         }
 
-        public EwManagerDialogX getEwManagerDialogObject(EwDialogManagerType eDialogManager, out EwErrorCode errorCode)
-        {
-            errorCode = EwErrorCode.EW_NO_ERROR;
-            return ManagerDialog(eDialogManager);
-        }
+        public EwManagerDialogX getEwManagerDialogObject(EwDialogManagerType eDialogManager, out EwErrorCode errorCode) => Reply.Ok(ManagerDialog(eDialogManager), out errorCode);
 
         public SelectorDialog OpenSelector(EwDialogSelectorType type)
         {
@@ -112,11 +108,7 @@ namespace HostStandIn
             onCloseManagerDialog?.Invoke(Type);
         }
 
-        public EwRibbonX getEwRibbon(out EwErrorCode errorCode)
-        {
-            errorCode = EwErrorCode.EW_NO_ERROR;
-            return Ribbon;
-        }
+        public EwRibbonX getEwRibbon(out EwErrorCode errorCode) => Reply.Ok(Ribbon, out errorCode);
     }
 
     public partial class SelectorDialog : EwSelectorDialogX
@@ -130,17 +122,9 @@ namespace HostStandIn
             Ribbon = new Ribbon(type.ToString());
         }
 
-        public EwRibbonX getEwRibbon(out EwErrorCode errorCode)
-        {
-            errorCode = EwErrorCode.EW_NO_ERROR;
-            return Ribbon;
-        }
+        public EwRibbonX getEwRibbon(out EwErrorCode errorCode) => Reply.Ok(Ribbon, out errorCode);
 
-        public EwDialogSelectorType getEwDialogSelectorType(out EwErrorCode errorCode)
-        {
-            errorCode = EwErrorCode.EW_NO_ERROR;
-            return Type;
-        }
+        public EwDialogSelectorType getEwDialogSelectorType(out EwErrorCode errorCode) => Reply.Ok(Type, out errorCode);
     }
 
     /// <summary>The current document: a project, a symbol or a title block, each with a name.</summary>
@@ -166,51 +150,37 @@ namespace HostStandIn
         }
     }
 
-    public partial class Project : EwProjectX
+    /// <summary>A named host object: a project, a symbol or a title block.</summary>
+    public abstract class Named
     {
         public string Name { get; }
 
-        public Project(string name)
+        protected Named(string name)
         {
             Name = name;
         }
 
-        public string getName(out EwErrorCode errorCode)
+        public string getName(out EwErrorCode errorCode) => Reply.Ok(Name, out errorCode);
+    }
+
+    public partial class Project : Named, EwProjectX
+    {
+        public Project(string name) : base(name)
         {
-            errorCode = EwErrorCode.EW_NO_ERROR;
-            return Name;
         }
     }
 
-    public partial class Symbol : EwSymbolX
+    public partial class Symbol : Named, EwSymbolX
     {
-        private readonly string name;
-
-        public Symbol(string name)
+        public Symbol(string name) : base(name)
         {
-            this.name = name;
-        }
-
-        public string getName(out EwErrorCode errorCode)
-        {
-            errorCode = EwErrorCode.EW_NO_ERROR;
-            return name;
         }
     }
 
-    public partial class TitleBlock : EwTitleBlockX
+    public partial class TitleBlock : Named, EwTitleBlockX
     {
-        private readonly string name;
-
-        public TitleBlock(string name)
+        public TitleBlock(string name) : base(name)
         {
-            this.name = name;
-        }
-
-        public string getName(out EwErrorCode errorCode)
-        {
-            errorCode = EwErrorCode.EW_NO_ERROR;
-            return name;
         }
     }
 
@@ -251,10 +221,6 @@ namespace HostStandIn
         public int stepItSecond() { int previous = secondPosition; secondPosition += secondStep; Keep("stepItSecond"); return previous; }
         public EwErrorCode setTitle(string strTitle) { Title = strTitle; Keep("setTitle " + strTitle); return EwErrorCode.EW_NO_ERROR; }
 
-        public string getTitle(out EwErrorCode errorCode)
-        {
-            errorCode = EwErrorCode.EW_NO_ERROR;
-            return Title;
-        }
+        public string getTitle(out EwErrorCode errorCode) => Reply.Ok(Title, out errorCode);
     }
 }

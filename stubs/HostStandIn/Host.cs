@@ -8,6 +8,16 @@ using FenvoLin;
 
 namespace HostStandIn
 {
+    internal static class Reply
+    {
+        /// <summary>A value the host hands out with no error.</summary>
+        public static T Ok<T>(T value, out EwErrorCode errorCode)
+        {
+            errorCode = EwErrorCode.EW_NO_ERROR;
+            return value;
+        }
+    }
+
     /// <summary>The interop factory the host hands to an add-in's connectToFenvoLin.</summary>
     public class InteropFactory : EwInteropFactoryX
     {
@@ -19,11 +29,7 @@ namespace HostStandIn
         /// </summary>
         public EwApplicationX getEwApplication(string strKey, out EwErrorCode errorCode) => Api.getEwApplication(strKey, out errorCode);
 
-        public EwAPIX getFenvoLin(out EwErrorCode errorCode)
-        {
-            errorCode = EwErrorCode.EW_NO_ERROR;
-            return Api;
-        }
+        public EwAPIX getFenvoLin(out EwErrorCode errorCode) => Reply.Ok(Api, out errorCode);
 
         public EwApplicationX getEwApplicationForSoftware(string strKey, EwSoftType eSoftType, out EwErrorCode errorCode) => getEwApplication(strKey, out errorCode);
     }
@@ -32,11 +38,7 @@ namespace HostStandIn
     {
         public Application Application { get; } = new Application();
 
-        public EwApplicationX getEwApplication(string strKey, out EwErrorCode errorCode)
-        {
-            errorCode = EwErrorCode.EW_NO_ERROR;
-            return Application;
-        }
+        public EwApplicationX getEwApplication(string strKey, out EwErrorCode errorCode) => Reply.Ok(Application, out errorCode);
 
         public string loadUiCommonString(EwUiCommonResourceText enumEwResource, out EwErrorCode errorCode)
         {
@@ -101,23 +103,11 @@ namespace HostStandIn
             }
         }
 
-        public EwCommandManagerX getEwCommandManager(out EwErrorCode errorCode)
-        {
-            errorCode = EwErrorCode.EW_NO_ERROR;
-            return CommandManager;
-        }
+        public EwCommandManagerX getEwCommandManager(out EwErrorCode errorCode) => Reply.Ok(CommandManager, out errorCode);
 
-        public EwRibbonX getEwRibbon(out EwErrorCode errorCode)
-        {
-            errorCode = EwErrorCode.EW_NO_ERROR;
-            return Ribbon;
-        }
+        public EwRibbonX getEwRibbon(out EwErrorCode errorCode) => Reply.Ok(Ribbon, out errorCode);
 
-        public EwCaptionBarX getEwCaptionBar(out EwErrorCode errorCode)
-        {
-            errorCode = EwErrorCode.EW_NO_ERROR;
-            return CaptionBar;
-        }
+        public EwCaptionBarX getEwCaptionBar(out EwErrorCode errorCode) => Reply.Ok(CaptionBar, out errorCode);
 
         public string getFolderPath(EwApplicationFolderPathValue eApplicationFolderPathValue, out EwErrorCode errorCode)
         {
@@ -133,10 +123,6 @@ namespace HostStandIn
 
         public string getName() => "Electrical CAD host stand-in";
 
-        public string getCompanyName(out EwErrorCode errorCode)
-        {
-            errorCode = EwErrorCode.EW_NO_ERROR;
-            return "Stand-in";
-        }
+        public string getCompanyName(out EwErrorCode errorCode) => Reply.Ok("Stand-in", out errorCode);
     }
 }

@@ -1,4 +1,5 @@
 // Stand-in for the CAD host: its ribbon (tabs, groups, controls, quick access toolbar) and caption bar.
+using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
@@ -36,13 +37,16 @@ namespace HostStandIn
             return at;
         }
 
-        public static EwErrorCode RemoveAt<T>(List<T> list, int index)
+        /// <summary>Removes the item at index and writes what was removed to the journal.</summary>
+        public static EwErrorCode RemoveAt<T>(List<T> list, int index, Func<T, string> removed)
         {
             if (index < 0 || index >= list.Count)
             {
                 return EwErrorCode.EW_BAD_INPUTS;
             }
+            string line = removed(list[index]);
             list.RemoveAt(index);
+            Journal.Write(line);
             return EwErrorCode.EW_NO_ERROR;
         }
     }
@@ -72,22 +76,9 @@ namespace HostStandIn
 
         public EwRibbonTabX getTabAt(int iIndex, out EwErrorCode errorCode) => Ids.At(Tabs, iIndex, out errorCode);
 
-        public int getTabCount(out EwErrorCode errorCode)
-        {
-            errorCode = EwErrorCode.EW_NO_ERROR;
-            return Tabs.Count;
-        }
+        public int getTabCount(out EwErrorCode errorCode) => Reply.Ok(Tabs.Count, out errorCode);
 
-        public EwErrorCode removeTab(int iIndex)
-        {
-            string caption = iIndex >= 0 && iIndex < Tabs.Count ? Tabs[iIndex].Caption : null;
-            EwErrorCode result = Ids.RemoveAt(Tabs, iIndex);
-            if (result == EwErrorCode.EW_NO_ERROR)
-            {
-                Journal.Write(Name + " ribbon: tab removed " + caption);
-            }
-            return result;
-        }
+        public EwErrorCode removeTab(int iIndex) => Ids.RemoveAt(Tabs, iIndex, tab => Name + " ribbon: tab removed " + tab.Caption);
 
         public EwRibbonTabX findTabByID(int iID, out EwErrorCode errorCode)
         {
@@ -96,11 +87,7 @@ namespace HostStandIn
             return tab;
         }
 
-        public EwRibbonQuickAccessControlX getQuickAccessControl(out EwErrorCode errorCode)
-        {
-            errorCode = EwErrorCode.EW_NO_ERROR;
-            return QuickAccess;
-        }
+        public EwRibbonQuickAccessControlX getQuickAccessControl(out EwErrorCode errorCode) => Reply.Ok(QuickAccess, out errorCode);
 
         public EwErrorCode recalcLayout()
         {
@@ -147,17 +134,9 @@ namespace HostStandIn
             Caption = caption;
         }
 
-        public int getID(out EwErrorCode errorCode)
-        {
-            errorCode = EwErrorCode.EW_NO_ERROR;
-            return ID;
-        }
+        public int getID(out EwErrorCode errorCode) => Reply.Ok(ID, out errorCode);
 
-        public string getCaption(out EwErrorCode errorCode)
-        {
-            errorCode = EwErrorCode.EW_NO_ERROR;
-            return Caption;
-        }
+        public string getCaption(out EwErrorCode errorCode) => Reply.Ok(Caption, out errorCode);
 
         public EwErrorCode setCaption(string strCaption)
         {
@@ -178,22 +157,9 @@ namespace HostStandIn
 
         public EwRibbonGroupX getGroupAt(int iIndex, out EwErrorCode errorCode) => Ids.At(Groups, iIndex, out errorCode);
 
-        public int getGroupCount(out EwErrorCode errorCode)
-        {
-            errorCode = EwErrorCode.EW_NO_ERROR;
-            return Groups.Count;
-        }
+        public int getGroupCount(out EwErrorCode errorCode) => Reply.Ok(Groups.Count, out errorCode);
 
-        public EwErrorCode removeGroup(int iIndex)
-        {
-            string caption = iIndex >= 0 && iIndex < Groups.Count ? Groups[iIndex].Caption : null;
-            EwErrorCode result = Ids.RemoveAt(Groups, iIndex);
-            if (result == EwErrorCode.EW_NO_ERROR)
-            {
-                Journal.Write(Ribbon.Name + " ribbon: group removed " + Caption + "/" + caption);
-            }
-            return result;
-        }
+        public EwErrorCode removeGroup(int iIndex) => Ids.RemoveAt(Groups, iIndex, group => Ribbon.Name + " ribbon: group removed " + Caption + "/" + group.Caption);
     }
 
     public partial class RibbonGroup : EwRibbonGroupX
@@ -209,17 +175,9 @@ namespace HostStandIn
             Caption = caption;
         }
 
-        public int getID(out EwErrorCode errorCode)
-        {
-            errorCode = EwErrorCode.EW_NO_ERROR;
-            return ID;
-        }
+        public int getID(out EwErrorCode errorCode) => Reply.Ok(ID, out errorCode);
 
-        public string getCaption(out EwErrorCode errorCode)
-        {
-            errorCode = EwErrorCode.EW_NO_ERROR;
-            return Caption;
-        }
+        public string getCaption(out EwErrorCode errorCode) => Reply.Ok(Caption, out errorCode);
 
         public EwRibbonControlX insertControl(int iIndex, EwRibbonControlType eRibbonControlType, string strCommand, out EwErrorCode errorCode)
         {
@@ -232,22 +190,9 @@ namespace HostStandIn
 
         public EwRibbonControlX getControlAt(int iIndex, out EwErrorCode errorCode) => Ids.At(Controls, iIndex, out errorCode);
 
-        public int getControlCount(out EwErrorCode errorCode)
-        {
-            errorCode = EwErrorCode.EW_NO_ERROR;
-            return Controls.Count;
-        }
+        public int getControlCount(out EwErrorCode errorCode) => Reply.Ok(Controls.Count, out errorCode);
 
-        public EwErrorCode removeControl(int iIndex)
-        {
-            string command = iIndex >= 0 && iIndex < Controls.Count ? Controls[iIndex].Command : null;
-            EwErrorCode result = Ids.RemoveAt(Controls, iIndex);
-            if (result == EwErrorCode.EW_NO_ERROR)
-            {
-                Journal.Write(Tab.Ribbon.Name + " ribbon: button removed " + Tab.Caption + "/" + Caption + "/" + command);
-            }
-            return result;
-        }
+        public EwErrorCode removeControl(int iIndex) => Ids.RemoveAt(Controls, iIndex, control => Tab.Ribbon.Name + " ribbon: button removed " + Tab.Caption + "/" + Caption + "/" + control.Command);
     }
 
     public partial class RibbonControl : EwRibbonControlX
@@ -275,23 +220,11 @@ namespace HostStandIn
             "control " + ID + " \"" + Caption + "\" command=" + Command + " tooltip=\"" + ToolTip + "\" description=\"" + Description +
             "\" category=\"" + Category + "\" icon=" + IconPath + (BeginGroup ? " begin-group" : "");
 
-        public int getID(out EwErrorCode errorCode)
-        {
-            errorCode = EwErrorCode.EW_NO_ERROR;
-            return ID;
-        }
+        public int getID(out EwErrorCode errorCode) => Reply.Ok(ID, out errorCode);
 
-        public string getCaption(out EwErrorCode errorCode)
-        {
-            errorCode = EwErrorCode.EW_NO_ERROR;
-            return Caption;
-        }
+        public string getCaption(out EwErrorCode errorCode) => Reply.Ok(Caption, out errorCode);
 
-        public string getCommand(out EwErrorCode errorCode)
-        {
-            errorCode = EwErrorCode.EW_NO_ERROR;
-            return Command;
-        }
+        public string getCommand(out EwErrorCode errorCode) => Reply.Ok(Command, out errorCode);
 
         public EwErrorCode setCaption(string strCaption) => Set(() => Caption = strCaption);
         public EwErrorCode setToolTip(string strToolTip) => Set(() => ToolTip = strToolTip);
@@ -300,11 +233,7 @@ namespace HostStandIn
         public EwErrorCode setBeginGroup(bool bBeginGroup) => Set(() => BeginGroup = bBeginGroup);
         public EwErrorCode setIconFromImage(string strImageFilePath, EwRibbonButtonSize eButtonSize, uint crMask = 16777215) => Set(() => IconPath = strImageFilePath);
 
-        public bool isOnQuickAccess(out EwErrorCode errorCode)
-        {
-            errorCode = EwErrorCode.EW_NO_ERROR;
-            return ribbon.QuickAccess.Controls.Any(c => c.ID == ID);
-        }
+        public bool isOnQuickAccess(out EwErrorCode errorCode) => Reply.Ok(ribbon.QuickAccess.Controls.Any(c => c.ID == ID), out errorCode);
 
         private static EwErrorCode Set(System.Action set)
         {
@@ -326,11 +255,7 @@ namespace HostStandIn
 
         public EwRibbonControlX getControlAt(int iIndex, out EwErrorCode errorCode) => Ids.At(Controls, iIndex, out errorCode);
 
-        public int getControlCount(out EwErrorCode errorCode)
-        {
-            errorCode = EwErrorCode.EW_NO_ERROR;
-            return Controls.Count;
-        }
+        public int getControlCount(out EwErrorCode errorCode) => Reply.Ok(Controls.Count, out errorCode);
 
         public EwRibbonControlX addRibbonControlAt(int iIndex, int iControlId, EwRibbonControlType eType, string strCommand, out EwErrorCode errorCode)
         {
@@ -416,11 +341,7 @@ namespace HostStandIn
 
         public int getID() => ID;
 
-        public string getCommand(out EwErrorCode errorCode)
-        {
-            errorCode = EwErrorCode.EW_NO_ERROR;
-            return Command;
-        }
+        public string getCommand(out EwErrorCode errorCode) => Reply.Ok(Command, out errorCode);
 
         public EwErrorCode setCaption(string strCaption)
         {

@@ -61,11 +61,7 @@ namespace HostStandIn
             return EwErrorCode.EW_NO_ERROR;
         }
 
-        public EwEnvironmentX getEwEnvironment(out EwErrorCode errorCode)
-        {
-            errorCode = EwErrorCode.EW_NO_ERROR;
-            return HostEnvironment;
-        }
+        public EwEnvironmentX getEwEnvironment(out EwErrorCode errorCode) => Reply.Ok(HostEnvironment, out errorCode);
 
         public EwProjectX getEwProjectCurrent(out EwErrorCode errorCode)
         {
@@ -73,28 +69,16 @@ namespace HostStandIn
             return CurrentProject;
         }
 
-        public EwDialogMacroSelectorX getEwDialogMacroSelector(out EwErrorCode errorCode)
-        {
-            errorCode = EwErrorCode.EW_NO_ERROR;
-            return MacroSelector;
-        }
+        public EwDialogMacroSelectorX getEwDialogMacroSelector(out EwErrorCode errorCode) => Reply.Ok(MacroSelector, out errorCode);
 
-        public EwDialogProjectManagerX getEwDialogProjectManager(out EwErrorCode errorCode)
-        {
-            errorCode = EwErrorCode.EW_NO_ERROR;
-            return ProjectManagerDialog;
-        }
+        public EwDialogProjectManagerX getEwDialogProjectManager(out EwErrorCode errorCode) => Reply.Ok(ProjectManagerDialog, out errorCode);
     }
 
     public class HostEnvironment : EwEnvironmentX
     {
         public ProjectManager ProjectManager { get; } = new ProjectManager();
 
-        public EwProjectManagerX getEwProjectManager(out EwErrorCode errorCode)
-        {
-            errorCode = EwErrorCode.EW_NO_ERROR;
-            return ProjectManager;
-        }
+        public EwProjectManagerX getEwProjectManager(out EwErrorCode errorCode) => Reply.Ok(ProjectManager, out errorCode);
     }
 
     public partial class ProjectManager : EwProjectManagerX
