@@ -5,6 +5,7 @@
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using EwCsUtility;
 using FenvoLin;
 using Microsoft.Win32;
 
@@ -14,11 +15,10 @@ namespace HostStandIn
     {
         partial void AddSpreadsheetVerbs()
         {
-            // the key and value names EwCsUtility.EwUtilsRegistry reads
-            using (RegistryKey key = Registry.CurrentUser.CreateSubKey(@"Software\FenvoLin\Host"))
+            using (RegistryKey key = Registry.CurrentUser.CreateSubKey(EwUtilsRegistry.HostKeyPath))
             {
-                key.SetValue("ApiPath", typeof(EwApplicationX).Assembly.Location);
-                key.SetValue("ExePath", typeof(Session).Assembly.Location);
+                key.SetValue(EwUtilsRegistry.ApiPathValueName, typeof(EwApplicationX).Assembly.Location);
+                key.SetValue(EwUtilsRegistry.ExePathValueName, typeof(Session).Assembly.Location);
             }
             Application.HostCommandHandlers["ewNewProject"] = _ => Application.NewProject();
             Application.HostCommandHandlers["ewXlsAutomation"] = words => Application.RunXlsAutomation(words[0]);
