@@ -30,11 +30,12 @@ namespace HostStandIn
             return errorCode == EwErrorCode.EW_NO_ERROR ? list[index] : null;
         }
 
-        public static int Insert<T>(List<T> list, int index, T item)
+        /// <summary>Inserts the item at index, or at the end when index is out of range, and writes what was added to the journal.</summary>
+        public static T Insert<T>(List<T> list, int index, T item, string added, out EwErrorCode errorCode)
         {
-            int at = index < 0 || index > list.Count ? list.Count : index;
-            list.Insert(at, item);
-            return at;
+            list.Insert(index < 0 || index > list.Count ? list.Count : index, item);
+            Journal.Write(added);
+            return Reply.Ok(item, out errorCode);
         }
 
         /// <summary>Removes the item at index and writes what was removed to the journal.</summary>
@@ -63,14 +64,8 @@ namespace HostStandIn
             QuickAccess = new QuickAccess(name);
         }
 
-        public EwRibbonTabX insertTab(string strCaption, int iIndex, out EwErrorCode errorCode)
-        {
-            var tab = new RibbonTab(this, strCaption);
-            Ids.Insert(Tabs, iIndex, tab);
-            Journal.Write(Name + " ribbon: tab added " + strCaption);
-            errorCode = EwErrorCode.EW_NO_ERROR;
-            return tab;
-        }
+        public EwRibbonTabX insertTab(string strCaption, int iIndex, out EwErrorCode errorCode) =>
+            Ids.Insert(Tabs, iIndex, new RibbonTab(this, strCaption), Name + " ribbon: tab added " + strCaption, out errorCode);
 
         public EwRibbonTabX addTab(string strCaption, out EwErrorCode errorCode) => insertTab(strCaption, -1, out errorCode);
 
@@ -144,14 +139,8 @@ namespace HostStandIn
             return EwErrorCode.EW_NO_ERROR;
         }
 
-        public EwRibbonGroupX insertGroup(string strCaption, int iIndex, out EwErrorCode errorCode)
-        {
-            var group = new RibbonGroup(this, strCaption);
-            Ids.Insert(Groups, iIndex, group);
-            Journal.Write(Ribbon.Name + " ribbon: group added " + Caption + "/" + strCaption);
-            errorCode = EwErrorCode.EW_NO_ERROR;
-            return group;
-        }
+        public EwRibbonGroupX insertGroup(string strCaption, int iIndex, out EwErrorCode errorCode) =>
+            Ids.Insert(Groups, iIndex, new RibbonGroup(this, strCaption), Ribbon.Name + " ribbon: group added " + Caption + "/" + strCaption, out errorCode);
 
         public EwRibbonGroupX addGroup(string strCaption, out EwErrorCode errorCode) => insertGroup(strCaption, -1, out errorCode);
 
@@ -179,14 +168,8 @@ namespace HostStandIn
 
         public string getCaption(out EwErrorCode errorCode) => Reply.Ok(Caption, out errorCode);
 
-        public EwRibbonControlX insertControl(int iIndex, EwRibbonControlType eRibbonControlType, string strCommand, out EwErrorCode errorCode)
-        {
-            var control = new RibbonControl(Tab.Ribbon, Ids.Next(), eRibbonControlType, strCommand);
-            Ids.Insert(Controls, iIndex, control);
-            Journal.Write(Tab.Ribbon.Name + " ribbon: button added " + Tab.Caption + "/" + Caption + "/" + strCommand);
-            errorCode = EwErrorCode.EW_NO_ERROR;
-            return control;
-        }
+        public EwRibbonControlX insertControl(int iIndex, EwRibbonControlType eRibbonControlType, string strCommand, out EwErrorCode errorCode) =>
+            Ids.Insert(Controls, iIndex, new RibbonControl(Tab.Ribbon, Ids.Next(), eRibbonControlType, strCommand), Tab.Ribbon.Name + " ribbon: button added " + Tab.Caption + "/" + Caption + "/" + strCommand, out errorCode);
 
         public EwRibbonControlX getControlAt(int iIndex, out EwErrorCode errorCode) => Ids.At(Controls, iIndex, out errorCode);
 
@@ -257,14 +240,8 @@ namespace HostStandIn
 
         public int getControlCount(out EwErrorCode errorCode) => Reply.Ok(Controls.Count, out errorCode);
 
-        public EwRibbonControlX addRibbonControlAt(int iIndex, int iControlId, EwRibbonControlType eType, string strCommand, out EwErrorCode errorCode)
-        {
-            var control = new RibbonControl(null, iControlId, eType, strCommand);
-            Ids.Insert(Controls, iIndex, control);
-            Journal.Write(ribbonName + " ribbon: quick access added " + strCommand);
-            errorCode = EwErrorCode.EW_NO_ERROR;
-            return control;
-        }
+        public EwRibbonControlX addRibbonControlAt(int iIndex, int iControlId, EwRibbonControlType eType, string strCommand, out EwErrorCode errorCode) =>
+            Ids.Insert(Controls, iIndex, new RibbonControl(null, iControlId, eType, strCommand), ribbonName + " ribbon: quick access added " + strCommand, out errorCode);
 
         public EwRibbonControlX addRibbonControl(int iControlId, EwRibbonControlType eType, string strCommand, out EwErrorCode errorCode) =>
             addRibbonControlAt(-1, iControlId, eType, strCommand, out errorCode);
