@@ -2,6 +2,7 @@ using System;
 using System.CodeDom.Compiler;
 using System.Configuration;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using ElectricalAddinSDK.General;
 using Microsoft.CSharp;
@@ -16,9 +17,9 @@ namespace Tests.ElectricalAddinSDK
         public void RegisteringWritesTheAddinKeysAndUnregisteringDeletesThem()
         {
             Type addin = typeof(SampleAddin.SampleAddin);
-            string name = "SOFTWARE\\SOLIDWORKS\\SOLIDWORKS Electrical\\AddIns\\{" + addin.GUID + "}";
 
             SampleAddin.SampleAddin.Register(addin);
+            string name = FindKey(Registry.LocalMachine, "SOFTWARE", "{" + addin.GUID + "}");
             using (RegistryKey machine = Registry.LocalMachine.OpenSubKey(name))
             using (RegistryKey user = Registry.CurrentUser.OpenSubKey(name))
             {
@@ -30,6 +31,12 @@ namespace Tests.ElectricalAddinSDK
             SampleAddin.SampleAddin.Unregister(addin);
             Assert.Null(Registry.LocalMachine.OpenSubKey(name));
             Assert.Null(Registry.CurrentUser.OpenSubKey(name));
+        }
+
+        private static string FindKey(RegistryKey root, string path, string keyName)
+        {
+            using (RegistryKey key = root.OpenSubKey(path))
+                return key.GetSubKeyNames().Select(sub => sub == keyName ? path + "\\" + sub : FindKey(root, path + "\\" + sub, keyName)).FirstOrDefault(found => found != null);
         }
 
         private static string Compile(string folder, string assemblyName, string source)
