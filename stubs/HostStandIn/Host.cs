@@ -16,6 +16,13 @@ namespace HostStandIn
             errorCode = EwErrorCode.EW_NO_ERROR;
             return value;
         }
+
+        /// <summary>A change the host makes with no error.</summary>
+        public static EwErrorCode Set(Action set)
+        {
+            set();
+            return EwErrorCode.EW_NO_ERROR;
+        }
     }
 
     /// <summary>The interop factory the host hands to an add-in's connectToFenvoLin.</summary>

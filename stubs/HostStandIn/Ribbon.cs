@@ -133,11 +133,7 @@ namespace HostStandIn
 
         public string getCaption(out EwErrorCode errorCode) => Reply.Ok(Caption, out errorCode);
 
-        public EwErrorCode setCaption(string strCaption)
-        {
-            Caption = strCaption;
-            return EwErrorCode.EW_NO_ERROR;
-        }
+        public EwErrorCode setCaption(string strCaption) => Reply.Set(() => Caption = strCaption);
 
         public EwRibbonGroupX insertGroup(string strCaption, int iIndex, out EwErrorCode errorCode) =>
             Ids.Insert(Groups, iIndex, new RibbonGroup(this, strCaption), Ribbon.Name + " ribbon: group added " + Caption + "/" + strCaption, out errorCode);
@@ -209,20 +205,14 @@ namespace HostStandIn
 
         public string getCommand(out EwErrorCode errorCode) => Reply.Ok(Command, out errorCode);
 
-        public EwErrorCode setCaption(string strCaption) => Set(() => Caption = strCaption);
-        public EwErrorCode setToolTip(string strToolTip) => Set(() => ToolTip = strToolTip);
-        public EwErrorCode setDescription(string strDescription) => Set(() => Description = strDescription);
-        public EwErrorCode setCategory(string strCategory) => Set(() => Category = strCategory);
-        public EwErrorCode setBeginGroup(bool bBeginGroup) => Set(() => BeginGroup = bBeginGroup);
-        public EwErrorCode setIconFromImage(string strImageFilePath, EwRibbonButtonSize eButtonSize, uint crMask = 16777215) => Set(() => IconPath = strImageFilePath);
+        public EwErrorCode setCaption(string strCaption) => Reply.Set(() => Caption = strCaption);
+        public EwErrorCode setToolTip(string strToolTip) => Reply.Set(() => ToolTip = strToolTip);
+        public EwErrorCode setDescription(string strDescription) => Reply.Set(() => Description = strDescription);
+        public EwErrorCode setCategory(string strCategory) => Reply.Set(() => Category = strCategory);
+        public EwErrorCode setBeginGroup(bool bBeginGroup) => Reply.Set(() => BeginGroup = bBeginGroup);
+        public EwErrorCode setIconFromImage(string strImageFilePath, EwRibbonButtonSize eButtonSize, uint crMask = 16777215) => Reply.Set(() => IconPath = strImageFilePath);
 
         public bool isOnQuickAccess(out EwErrorCode errorCode) => Reply.Ok(ribbon.QuickAccess.Controls.Any(c => c.ID == ID), out errorCode);
-
-        private static EwErrorCode Set(System.Action set)
-        {
-            set();
-            return EwErrorCode.EW_NO_ERROR;
-        }
     }
 
     public partial class QuickAccess : EwRibbonQuickAccessControlX
@@ -253,10 +243,8 @@ namespace HostStandIn
             {
                 return EwErrorCode.EW_DOES_NOT_EXIST_ERROR;
             }
-            Journal.Write(ribbonName + " ribbon: quick access removed " + Controls[index].Command);
-            Controls.RemoveAt(index);
             DefaultControls.Remove(iControlId);
-            return EwErrorCode.EW_NO_ERROR;
+            return Ids.RemoveAt(Controls, index, control => ribbonName + " ribbon: quick access removed " + control.Command);
         }
 
         public EwErrorCode addToDefaultControls(int iControlId)
@@ -270,25 +258,13 @@ namespace HostStandIn
     {
         public List<CaptionBarControl> Controls { get; } = new List<CaptionBarControl>();
 
-        public EwCaptionBarControlX addControl(string strCommand, out EwErrorCode errorCode)
-        {
-            var control = new CaptionBarControl(Ids.Next(), strCommand);
-            Controls.Add(control);
-            Journal.Write("caption bar: control added " + strCommand);
-            errorCode = EwErrorCode.EW_NO_ERROR;
-            return control;
-        }
+        public EwCaptionBarControlX addControl(string strCommand, out EwErrorCode errorCode) =>
+            Ids.Insert(Controls, -1, new CaptionBarControl(Ids.Next(), strCommand), "caption bar: control added " + strCommand, out errorCode);
 
         public EwErrorCode removeControlByID(int iID)
         {
-            CaptionBarControl control = Controls.FirstOrDefault(c => c.ID == iID);
-            if (control == null)
-            {
-                return EwErrorCode.EW_DOES_NOT_EXIST_ERROR;
-            }
-            Controls.Remove(control);
-            Journal.Write("caption bar: control removed " + control.Command);
-            return EwErrorCode.EW_NO_ERROR;
+            int index = Controls.FindIndex(c => c.ID == iID);
+            return index < 0 ? EwErrorCode.EW_DOES_NOT_EXIST_ERROR : Ids.RemoveAt(Controls, index, control => "caption bar: control removed " + control.Command);
         }
 
         public void Print(TextWriter writer)
@@ -320,28 +296,9 @@ namespace HostStandIn
 
         public string getCommand(out EwErrorCode errorCode) => Reply.Ok(Command, out errorCode);
 
-        public EwErrorCode setCaption(string strCaption)
-        {
-            Caption = strCaption;
-            return EwErrorCode.EW_NO_ERROR;
-        }
-
-        public EwErrorCode setToolTip(string strToolTip)
-        {
-            ToolTip = strToolTip;
-            return EwErrorCode.EW_NO_ERROR;
-        }
-
-        public EwErrorCode setIconFromImage(string strImageFilePath, uint crMask = 16777215)
-        {
-            IconPath = strImageFilePath;
-            return EwErrorCode.EW_NO_ERROR;
-        }
-
-        public EwErrorCode setStyle(EwCaptionBarPushButtonStyle eCaptionBarPushButtonStyle)
-        {
-            Style = eCaptionBarPushButtonStyle;
-            return EwErrorCode.EW_NO_ERROR;
-        }
+        public EwErrorCode setCaption(string strCaption) => Reply.Set(() => Caption = strCaption);
+        public EwErrorCode setToolTip(string strToolTip) => Reply.Set(() => ToolTip = strToolTip);
+        public EwErrorCode setIconFromImage(string strImageFilePath, uint crMask = 16777215) => Reply.Set(() => IconPath = strImageFilePath);
+        public EwErrorCode setStyle(EwCaptionBarPushButtonStyle eCaptionBarPushButtonStyle) => Reply.Set(() => Style = eCaptionBarPushButtonStyle);
     }
 }

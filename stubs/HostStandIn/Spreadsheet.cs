@@ -103,11 +103,7 @@ namespace HostStandIn
         /// <summary>The macro IDs the user picks when the selector shows; none means the user cancels.</summary>
         public List<int> Picks { get; } = new List<int>();
 
-        public EwErrorCode setMultiSelect(bool bMultiSelect)
-        {
-            multiSelect = bMultiSelect;
-            return EwErrorCode.EW_NO_ERROR;
-        }
+        public EwErrorCode setMultiSelect(bool bMultiSelect) => Reply.Set(() => multiSelect = bMultiSelect);
 
         public bool show(out object vMacroIdArray, out EwErrorCode errorCode)
         {
