@@ -43,6 +43,7 @@ namespace DSPlatformConnectionAddin.API
             {
                 AddinContainer.Get<Logger>()
                               .Debug(e, $"Impossible to start the GRPC server");
+                grpcServer = null;
                 return false;
             }
 
