@@ -63,6 +63,14 @@ namespace DSPlatformConnectionAddin.Controllers
             if (!disposedValue)
             {
                 disposedValue = true;
+                if (disposing)
+                {
+                    AddinContainer.Get<FenvoLin.EwApplicationX>().onPlatformOfflineModeChanged -= PassportGlobalAuthenticationManager_onPlatformOfflineModeChanged;
+                    ResetPassportClient(false);
+                    ResetPassportClient(true);
+                    stopKeepAliveDuringOfflineMode.Set();
+                    stopKeepAliveDuringOfflineMode.Dispose();
+                }
             }
         }
 
@@ -134,7 +142,7 @@ namespace DSPlatformConnectionAddin.Controllers
             passportApiClient.OnPlatformDisconnectionOccurred += AbstractWebServiceClient_OnPlatformDisconnectionOccurred;
             IsConnected = true;
 
-            if (keepAliveTaskPassportApiClient?.Status != TaskStatus.Running)
+            if (keepAliveTaskPassportApiClient == null || keepAliveTaskPassportApiClient.IsCompleted)
             {
                 keepAliveTaskPassportApiClient = KeepAlivePassportClient(keepAliveWaitingDuration, passportApiClient, false);
                 keepAliveTaskPassportApiClient.ConfigureAwait(false);
@@ -206,6 +214,12 @@ namespace DSPlatformConnectionAddin.Controllers
                 }
             }
 
+            if (prodCloudPassportApiClient != null && IsPublicCloudConnected)
+            {
+                return prodCloudPassportApiClient;
+            }
+            ResetPassportClient(isPublicCloudClient: true);
+
             (prodCloudPassportApiClient, _) = ConnectByAskingUserLoginAndPassword(compassServiceUrl: prodCloudUrl, tenant: prodCloudTenant, isPublicCloudConnection: true);
 
             if (prodCloudPassportApiClient == null)
@@ -217,7 +231,7 @@ namespace DSPlatformConnectionAddin.Controllers
             prodCloudPassportApiClient.OnPlatformDisconnectionOccurred += AbstractWebServiceClient_OnPlatformDisconnectionOccurredProdCloud;
             IsPublicCloudConnected = true;
 
-            if (keepAliveTaskEcpPassportApiClient?.Status != TaskStatus.Running)
+            if (keepAliveTaskEcpPassportApiClient == null || keepAliveTaskEcpPassportApiClient.IsCompleted)
             {
                 keepAliveTaskEcpPassportApiClient = KeepAlivePassportClient(keepAliveWaitingDuration, prodCloudPassportApiClient, true);
                 keepAliveTaskEcpPassportApiClient.ConfigureAwait(false);
@@ -340,24 +354,24 @@ namespace DSPlatformConnectionAddin.Controllers
         }
 
         /// <summary>
-        /// Runs for the life of the process: waits one interval, blocks while offline, then checks
+        /// Runs until the manager is disposed: waits one interval, blocks while offline, then checks
         /// the token on a pool thread.
         /// </summary>
         private async Task KeepAlivePassportClient(TimeSpan interval, PassportApiClient client, bool isPublicCloudClient = false)
         {
-            while (true)
+            while (!disposedValue)
             {
                 await Task.Delay(interval);
-                if (client == null)
+                client = isPublicCloudClient ? prodCloudPassportApiClient : passportApiClient;
+                if (client == null || disposedValue)
                 {
                     continue;
                 }
                 stopKeepAliveDuringOfflineMode.WaitOne();
                 AddinContainer.Get<NLog.Logger>().Debug($"Keep alive query. isPublicCloudClient: {isPublicCloudClient}");
 
-                // ForceCheckPassportConnection never assigns through its ref parameter, so this
-                // loop keeps checking the same client object even after ResetPassportClient has
-                // cleared the field.
+                // The current field is read on each pass, so this loop always checks the client
+                // in use rather than one that was replaced.
                 await Task.Run(() => ForceCheckPassportConnection(ref client, isPublicCloudClient));
             }
         }
