@@ -103,6 +103,8 @@ namespace ElectricalAddinSDK.Commands
 			if (ewCaptionBar == null || ewErrorCode != EwErrorCode.EW_NO_ERROR)
 				return ewErrorCode;
 
+			if (CurrentControl == null)
+				return EwErrorCode.EW_NO_ERROR;
 			return ewCaptionBar.removeControlByID(CurrentControl.getID());
 		}
 	}
