@@ -181,7 +181,7 @@ namespace ElectricalAddinSDK.Commands
 		private EwRibbonTabX GetRibbonTab(EwDialogManagerType ewDialogManagerType, out EwErrorCode ewErrorCode)
 		{
 			var ewRibbon = GetRibbon(ewDialogManagerType, out ewErrorCode);
-			if (ewErrorCode != EwErrorCode.EW_NO_ERROR)
+			if (ewRibbon == null || ewErrorCode != EwErrorCode.EW_NO_ERROR)
 				return null;
 
 			int nIndex = GetIndexOfRibbonTab(ewDialogManagerType, out ewErrorCode);
@@ -197,7 +197,7 @@ namespace ElectricalAddinSDK.Commands
 		private int GetIndexOfRibbonTab(EwDialogManagerType ewDialogManagerType, out EwErrorCode ewErrorCode)
 		{
 			var ewRibbon = GetRibbon(ewDialogManagerType, out ewErrorCode);
-			if (ewErrorCode != EwErrorCode.EW_NO_ERROR)
+			if (ewRibbon == null || ewErrorCode != EwErrorCode.EW_NO_ERROR)
 				return -1;
 
 			bool isRibbonTabSelectorAnId = int.TryParse(RibbonTabSelector, out var idOfRibbonTab);
@@ -257,8 +257,16 @@ namespace ElectricalAddinSDK.Commands
 
 		private EwErrorCode UnregisterFromRibbon(EwDialogManagerType ewDialogManagerType)
 		{
-			var ewRibbonTab = GetRibbonTab(ewDialogManagerType, out var ewErrorCode);
+			var existingTabIndex = GetIndexOfRibbonTab(ewDialogManagerType, out var ewErrorCode);
+			if (existingTabIndex == -1 || ewErrorCode != EwErrorCode.EW_NO_ERROR)
+				return ewErrorCode;
+
+			var ewRibbonTab = GetRibbonTab(ewDialogManagerType, out ewErrorCode);
 			if (ewRibbonTab == null || ewErrorCode != EwErrorCode.EW_NO_ERROR)
+				return ewErrorCode;
+
+			var existingGroupIndex = GetIndexOfRibbonGroup(ewRibbonTab, out ewErrorCode);
+			if (existingGroupIndex == -1 || ewErrorCode != EwErrorCode.EW_NO_ERROR)
 				return ewErrorCode;
 
 			var ewRibbonGroup = GetRibbonGroup(ewDialogManagerType, ewRibbonTab, out ewErrorCode);
