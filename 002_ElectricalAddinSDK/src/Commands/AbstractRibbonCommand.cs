@@ -551,12 +551,22 @@ namespace ElectricalAddinSDK.Commands
             }
 
 
-            EwRibbonTabX ewRibbonTab = GetRibbonTab(out EwErrorCode ewErrorCode);
+            if (GetIndexOfRibbonTab(out EwErrorCode ewErrorCode) == -1 || ewErrorCode != EwErrorCode.EW_NO_ERROR)
+            {
+                return ewErrorCode;
+            }
+
+            EwRibbonTabX ewRibbonTab = GetRibbonTab(out ewErrorCode);
             if (ewRibbonTab == null || ewErrorCode != EwErrorCode.EW_NO_ERROR)
             {
                 return ewErrorCode;
             }
 
+
+            if (GetIndexOfRibbonGroup(ewRibbonTab, out ewErrorCode) == -1 || ewErrorCode != EwErrorCode.EW_NO_ERROR)
+            {
+                return ewErrorCode;
+            }
 
             EwRibbonGroupX ewRibbonGroup = GetRibbonGroup(ewRibbonTab, out ewErrorCode);
             if (ewRibbonGroup == null || ewErrorCode != EwErrorCode.EW_NO_ERROR)
@@ -625,9 +635,9 @@ namespace ElectricalAddinSDK.Commands
                 return ewErrorCode;
             }
 
-            // The tab is removed from the application ribbon, fetched directly from the container.
-            EwRibbonX ewRibbon = AddinContainer.Get<EwApplicationX>().getEwRibbon(out ewErrorCode);
-            if (ewErrorCode != EwErrorCode.EW_NO_ERROR)
+            // The tab is removed from the ribbon returned by GetRibbon, where its index was found.
+            EwRibbonX ewRibbon = GetRibbon(out ewErrorCode);
+            if (ewRibbon == null || ewErrorCode != EwErrorCode.EW_NO_ERROR)
             {
                 return ewErrorCode;
             }
