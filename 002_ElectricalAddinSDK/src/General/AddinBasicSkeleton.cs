@@ -132,7 +132,7 @@ namespace ElectricalAddinSDK.General
             {
                 // Stored under a key tied to the add-in assembly that AddinContainer finds by
                 // walking the stack.
-                AddinContainer.RegisterInstance<Assembly>(Assembly.GetCallingAssembly());
+                AddinContainer.RegisterInstance<Assembly>(this.GetType().Assembly);
                 this.ConfigureLogger(ewApplicationX);
                 EwErrorCode x = this.BeforeLockingAddinContainer(progress);
                 if (x != EwErrorCode.EW_NO_ERROR)
@@ -194,14 +194,17 @@ namespace ElectricalAddinSDK.General
                 RegistryKey localMachine = Registry.LocalMachine;
                 RegistryKey currentUser = Registry.CurrentUser;
                 string name = "SOFTWARE\\SOLIDWORKS\\SOLIDWORKS Electrical\\AddIns\\{" + t.GUID.ToString() + "}";
-                RegistryKey subKey = localMachine.CreateSubKey(name);
-                // Sets the key's default value to 0.
-                subKey.SetValue((string) null, (object) 0);
-                subKey.SetValue("Description", (object) description);
-                subKey.SetValue("Title", (object) title);
-                subKey.SetValue("Path", (object) str);
+                using (RegistryKey subKey = localMachine.CreateSubKey(name))
+                {
+                    // Sets the key's default value to 0.
+                    subKey.SetValue((string) null, (object) 0);
+                    subKey.SetValue("Description", (object) description);
+                    subKey.SetValue("Title", (object) title);
+                    subKey.SetValue("Path", (object) str);
+                }
                 // The same path under the current user gets StartUp = 1, stored as a DWORD.
-                currentUser.CreateSubKey(name).SetValue("StartUp", (object) Convert.ToInt32(1), RegistryValueKind.DWord);
+                using (RegistryKey userKey = currentUser.CreateSubKey(name))
+                    userKey.SetValue("StartUp", (object) Convert.ToInt32(1), RegistryValueKind.DWord);
             }
             catch (NullReferenceException ex)
             {
