@@ -122,9 +122,9 @@ namespace ElectricalAddinSDK.General
                 for (int index = AddinContainer.Instance.container.Count - 1; index >= 0; --index)
                 {
                     string str = array[index];
-                    // A substring match on the assembly's full name, which is the suffix of each
+                    // A match on the comma and the assembly's full name, which is the suffix of each
                     // per-add-in key.
-                    if (str.Contains(addinAssembly.FullName))
+                    if (str.EndsWith("," + addinAssembly.FullName, StringComparison.Ordinal))
                         stringList.Add(str);
                 }
             }
