@@ -131,9 +131,10 @@ namespace ElectricalAddinSDK.Misc
             Directory.GetParent(fileOutputPath).Create();
             try
             {
-                FileStream fs = new FileStream(fileOutputPath, FileMode.Create);
-                icon.Save(fs);
-                fs.Close();
+                using (FileStream fs = new FileStream(fileOutputPath, FileMode.Create))
+                {
+                    icon.Save(fs);
+                }
             }
             catch (Exception)
             {
