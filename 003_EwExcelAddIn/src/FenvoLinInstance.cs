@@ -104,6 +104,7 @@ namespace EwExcelAddIn
                             break;
                         case FenvoLin.EwErrorCode.EW_CANNOT_CONNECT:
                             System.Windows.Forms.MessageBox.Show(string.Format(EwExcelAddIn.Properties.Strings.StrConnectError, FenvoLinUtil.GetAPIAppName()), EwExcelAddIn.Properties.Strings.StrError);
+                            System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
                             return nRes;
                     }
                 }
@@ -127,6 +128,8 @@ namespace EwExcelAddIn
                     if (EwInteropFactoryX != null)
                     {
                         mEwApplicationX = EwInteropFactoryX.getEwApplication(strAuthInfo, out nRes);
+                        if (mEwApplicationX != null)
+                            mEwEnvironment = mEwApplicationX.getEwEnvironment(out nRes);
                     }
                 }
                 catch (System.Runtime.InteropServices.COMException )
