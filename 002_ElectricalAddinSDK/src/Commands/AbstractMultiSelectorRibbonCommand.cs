@@ -287,8 +287,18 @@ namespace ElectricalAddinSDK.Commands
                 return EwErrorCode.EW_NO_ERROR;
             }
 
-            EwRibbonTabX ewRibbonTab = GetRibbonTab(ewSelectorDialogX, out EwErrorCode ewErrorCode);
+            if (GetIndexOfRibbonTab(ewSelectorDialogX, out EwErrorCode ewErrorCode) == -1 || ewErrorCode != EwErrorCode.EW_NO_ERROR)
+            {
+                return ewErrorCode;
+            }
+
+            EwRibbonTabX ewRibbonTab = GetRibbonTab(ewSelectorDialogX, out ewErrorCode);
             if (ewRibbonTab == null || ewErrorCode != EwErrorCode.EW_NO_ERROR)
+            {
+                return ewErrorCode;
+            }
+
+            if (GetIndexOfRibbonGroup(ewRibbonTab, out ewErrorCode) == -1 || ewErrorCode != EwErrorCode.EW_NO_ERROR)
             {
                 return ewErrorCode;
             }
