@@ -69,6 +69,18 @@ namespace Tests.ElectricalAddinSDK
         }
 
         [Fact]
+        public void DisconnectAfterTheTabIsGoneLeavesNoTabBehind()
+        {
+            var sample = new SampleSession();
+            Ribbon ribbon = sample.Session.Application.Ribbon;
+            ribbon.removeTab(0);
+
+            sample.Quit();
+
+            Assert.Empty(ribbon.Tabs);
+        }
+
+        [Fact]
         public void TheContainerKeepsAddinsApartAndSharesTheHostObjects()
         {
             try

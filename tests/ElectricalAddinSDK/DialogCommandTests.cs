@@ -22,6 +22,12 @@ namespace Tests.ElectricalAddinSDK
 
                 sample.Session.Execute("close-manager kEwDialogCabinetLayout2DManager");
                 Assert.Empty(cabinet.Ribbon.Tabs);
+
+                // A tab that is already gone when the dialog closes is not put back.
+                sample.Session.Execute("open-manager kEwDialogCabinetLayout2DManager");
+                cabinet.Ribbon.removeTab(0);
+                sample.Session.Execute("close-manager kEwDialogCabinetLayout2DManager");
+                Assert.Empty(cabinet.Ribbon.Tabs);
             }
         }
 
@@ -44,6 +50,11 @@ namespace Tests.ElectricalAddinSDK
 
                 Assert.Empty(titleBlock.Ribbon.Tabs);
                 Assert.Equal(new[] { "SampleSelector ran for kEwDialogTitleBlockSelector", "SampleSelector ran for kEwDialogSymbolSelector" }, sample.Log.Logs);
+
+                SelectorDialog again = host.OpenSelector(EwDialogSelectorType.kEwDialogSymbolSelector);
+                again.Ribbon.removeTab(0);
+                sample.Session.Execute("close-selector");
+                Assert.Empty(again.Ribbon.Tabs);
             }
         }
     }
