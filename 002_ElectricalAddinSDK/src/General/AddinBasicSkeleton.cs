@@ -67,9 +67,9 @@ namespace ElectricalAddinSDK.General
 
         public virtual void GetObjectData(SerializationInfo info, StreamingContext context)
         {
-            info.AddValue("currentCallerDllPath", (object) this.currentCallerDllPath);
-            info.AddValue("licenseKey", (object) this.LicenseKey);
-            info.AddValue("addinCommandRegistrator", (object) this.addinCommandRegistrator);
+            info.AddValue("currentCallerDllPath", this.currentCallerDllPath);
+            info.AddValue("licenseKey", this.LicenseKey);
+            info.AddValue("addinCommandRegistrator", this.addinCommandRegistrator);
         }
 
         /// <summary>
@@ -83,8 +83,8 @@ namespace ElectricalAddinSDK.General
             AppConfigLoader.LoadConfig(Path.Combine(callingAssembly.Location + ".config"));
             // Removing the handler before adding it keeps it subscribed only once, even if this
             // method runs more than once on the same instance.
-            AppDomain.CurrentDomain.AssemblyResolve -= new ResolveEventHandler(this.CustomAssemblyResolverToLocalAddinFolder);
-            AppDomain.CurrentDomain.AssemblyResolve += new ResolveEventHandler(this.CustomAssemblyResolverToLocalAddinFolder);
+            AppDomain.CurrentDomain.AssemblyResolve -= this.CustomAssemblyResolverToLocalAddinFolder;
+            AppDomain.CurrentDomain.AssemblyResolve += this.CustomAssemblyResolverToLocalAddinFolder;
         }
 
         /// <summary>
@@ -93,10 +93,10 @@ namespace ElectricalAddinSDK.General
         /// </summary>
         public bool connectToFenvoLin(object ewInteropFactory)
         {
-            Func<object, bool> predicate = (Func<object, bool>) (f => f != null);
+            Func<object, bool> predicate = f => f != null;
             // Held as dynamic so that getEwApplication and getFenvoLin are called by name on
             // whichever factory type matched.
-            dynamic obj = new object[3]
+            dynamic interopFactory = new object[3]
             {
                 ewInteropFactory as EwInteropFactoryX,
                 ewInteropFactory as ESXInteropFactoryX,
@@ -105,17 +105,17 @@ namespace ElectricalAddinSDK.General
             EwErrorCode errorCode = EwErrorCode.EW_NO_ERROR;
             // A null result throws before the error code is checked; a non-null result that comes
             // with an error code is rejected on the next line.
-            EwApplicationX ewApplicationX1 = obj.getEwApplication(this.LicenseKey, out errorCode) ?? throw new NullReferenceException(string.Format("Cannot get EwApplicationX with code: '{0}'", (object) errorCode));
+            EwApplicationX ewApplicationX = interopFactory.getEwApplication(this.LicenseKey, out errorCode) ?? throw new NullReferenceException(string.Format("Cannot get EwApplicationX with code: '{0}'", errorCode));
             if (errorCode != EwErrorCode.EW_NO_ERROR)
-                throw new ApplicationException(string.Format("Cannot get EwApplicationX with code: '{0}'", (object) errorCode));
-            EwAPIX ewAPIX = obj.getFenvoLin(out errorCode) ?? throw new NullReferenceException(string.Format("Cannot get ewAPIX with code: '{0}'", (object) errorCode));
+                throw new ApplicationException(string.Format("Cannot get EwApplicationX with code: '{0}'", errorCode));
+            EwAPIX ewAPIX = interopFactory.getFenvoLin(out errorCode) ?? throw new NullReferenceException(string.Format("Cannot get ewAPIX with code: '{0}'", errorCode));
             if (errorCode != EwErrorCode.EW_NO_ERROR)
-                throw new ApplicationException(string.Format("Cannot get EwAPIX with code: '{0}'", (object) errorCode));
+                throw new ApplicationException(string.Format("Cannot get EwAPIX with code: '{0}'", errorCode));
             // Registered before the startup sequence so that the hooks and the failure message can
             // read them. These are shared types, so a later registration of either one is ignored.
             AddinContainer.RegisterInstance<EwAPIX>(ewAPIX);
-            AddinContainer.RegisterInstance<EwApplicationX>(ewApplicationX1);
-            return this.OnConnectToFenvoLin(ewApplicationX1, ewAPIX, (ManagedEwProgressDialog) null);
+            AddinContainer.RegisterInstance<EwApplicationX>(ewApplicationX);
+            return this.OnConnectToFenvoLin(ewApplicationX, ewAPIX, (ManagedEwProgressDialog) null);
         }
 
         /// <summary>
@@ -134,35 +134,35 @@ namespace ElectricalAddinSDK.General
                 // walking the stack.
                 AddinContainer.RegisterInstance<Assembly>(this.GetType().Assembly);
                 this.ConfigureLogger(ewApplicationX);
-                EwErrorCode x = this.BeforeLockingAddinContainer(progress);
-                if (x != EwErrorCode.EW_NO_ERROR)
-                    throw new ApplicationException(string.Format("BeforeLockingAddinContainer fail: '{0}'", (object) x));
+                EwErrorCode ewErrorCode = this.BeforeLockingAddinContainer(progress);
+                if (ewErrorCode != EwErrorCode.EW_NO_ERROR)
+                    throw new ApplicationException(string.Format("BeforeLockingAddinContainer fail: '{0}'", ewErrorCode));
                 // Cancelling here returns false after the logger and the first hook have already
                 // run, and no commands are registered.
                 if (this.CancelLoadAddin())
                     return false;
-                x = this.BeforeRegisterCommand(progress);
-                if (x != EwErrorCode.EW_NO_ERROR)
+                ewErrorCode = this.BeforeRegisterCommand(progress);
+                if (ewErrorCode != EwErrorCode.EW_NO_ERROR)
                     throw new Exception("BeforeRegisterCommand fail");
                 // If registration fails, whatever was registered is unregistered before the
                 // exception is thrown.
                 this.addinCommandRegistrator = new AddinCommandRegistrator();
-                x = this.addinCommandRegistrator.RegisterAllCommands();
-                if (x != EwErrorCode.EW_NO_ERROR)
+                ewErrorCode = this.addinCommandRegistrator.RegisterAllCommands();
+                if (ewErrorCode != EwErrorCode.EW_NO_ERROR)
                 {
                     this.addinCommandRegistrator.UnregisterAllCommands();
-                    throw new Exception(string.Format("RegisterAllCommands fail with code: '{0}'", (object) x));
+                    throw new Exception(string.Format("RegisterAllCommands fail with code: '{0}'", ewErrorCode));
                 }
-                x = this.AfterRegisterCommand(progress);
-                if (x != EwErrorCode.EW_NO_ERROR)
-                    throw new Exception(string.Format("AfterRegisterCommand fail with code: '{0}'", (object) x));
+                ewErrorCode = this.AfterRegisterCommand(progress);
+                if (ewErrorCode != EwErrorCode.EW_NO_ERROR)
+                    throw new Exception(string.Format("AfterRegisterCommand fail with code: '{0}'", ewErrorCode));
             }
             catch (Exception ex)
             {
                 EwErrorCode errorCode;
                 // Fills the host's localized initialization-error text with the exception message.
                 // This works because connectToFenvoLin stored EwAPIX before calling this method.
-                string message = string.Format(AddinContainer.Get<EwAPIX>().loadUiCommonString(EwUiCommonResourceText.k_EW_STR_3DX_ERROR_DURING_INITIALIZATION_ADDIN, out errorCode), (object) ex.Message);
+                string message = string.Format(AddinContainer.Get<EwAPIX>().loadUiCommonString(EwUiCommonResourceText.k_EW_STR_3DX_ERROR_DURING_INITIALIZATION_ADDIN, out errorCode), ex.Message);
                 // The null-conditional call covers failures that happen before ConfigureLogger
                 // registers a logger.
                 AddinContainer.Get<Logger>()?.Fatal(message);
@@ -190,21 +190,21 @@ namespace ElectricalAddinSDK.General
             {
                 // Frame 0 is this method, so Skip(1) takes the caller's assembly location; "Path"
                 // therefore points to the add-in dll that called RegisterAddin.
-                string str = new StackTrace().GetFrames().Select<StackFrame, string>((Func<StackFrame, string>) (f => f.GetMethod().ReflectedType.Assembly.Location)).Skip<string>(1).First<string>();
+                string addinPath = new StackTrace().GetFrames().Select<StackFrame, string>(f => f.GetMethod().ReflectedType.Assembly.Location).Skip<string>(1).First<string>();
                 RegistryKey localMachine = Registry.LocalMachine;
                 RegistryKey currentUser = Registry.CurrentUser;
-                string name = "SOFTWARE\\SOLIDWORKS\\SOLIDWORKS Electrical\\AddIns\\{" + t.GUID.ToString() + "}";
-                using (RegistryKey subKey = localMachine.CreateSubKey(name))
+                string keyName = "SOFTWARE\\SOLIDWORKS\\SOLIDWORKS Electrical\\AddIns\\{" + t.GUID.ToString() + "}";
+                using (RegistryKey subKey = localMachine.CreateSubKey(keyName))
                 {
                     // Sets the key's default value to 0.
-                    subKey.SetValue((string) null, (object) 0);
-                    subKey.SetValue("Description", (object) description);
-                    subKey.SetValue("Title", (object) title);
-                    subKey.SetValue("Path", (object) str);
+                    subKey.SetValue(null, 0);
+                    subKey.SetValue("Description", description);
+                    subKey.SetValue("Title", title);
+                    subKey.SetValue("Path", addinPath);
                 }
                 // The same path under the current user gets StartUp = 1, stored as a DWORD.
-                using (RegistryKey userKey = currentUser.CreateSubKey(name))
-                    userKey.SetValue("StartUp", (object) Convert.ToInt32(1), RegistryValueKind.DWord);
+                using (RegistryKey userKey = currentUser.CreateSubKey(keyName))
+                    userKey.SetValue("StartUp", Convert.ToInt32(1), RegistryValueKind.DWord);
             }
             catch (NullReferenceException ex)
             {
@@ -241,31 +241,28 @@ namespace ElectricalAddinSDK.General
         {
             // Extends any existing NLog configuration instead of replacing it.
             LoggingConfiguration loggingConfiguration = LogManager.Configuration ?? new LoggingConfiguration();
-            DebuggerTarget target1 = new DebuggerTarget();
-            target1.Layout = (NLog.Layouts.Layout) "${date:format=HH\\:mm\\:ss} ${message}";
-            DebuggerTarget target2 = target1;
-            loggingConfiguration.AddTarget("console", (Target) target2);
+            DebuggerTarget debuggerTarget = new DebuggerTarget();
+            debuggerTarget.Layout = "${date:format=HH\\:mm\\:ss} ${message}";
+            loggingConfiguration.AddTarget("console", debuggerTarget);
             // GetExecutingAssembly is this SDK's assembly, so both the log subfolder and the
             // logger name come from the SDK's name.
             string name = Assembly.GetExecutingAssembly().GetName().Name;
             EwErrorCode errorCode;
-            string str = ewApplicationX.getFolderPath(EwApplicationFolderPathValue.kApplicationFolderTemporary, out errorCode);
+            string temporaryFolder = ewApplicationX.getFolderPath(EwApplicationFolderPathValue.kApplicationFolderTemporary, out errorCode);
             // Writes under the host's temporary folder, or to a relative "addin.log" if that
             // folder cannot be fetched. Only one archive is kept, and the file rolls over above
             // 10485760 bytes.
             FileTarget file = new FileTarget
             {
-                FileName = errorCode == EwErrorCode.EW_NO_ERROR ? (NLog.Layouts.Layout) Path.Combine(str, name, "addin.log") : (NLog.Layouts.Layout) "addin.log",
+                FileName = errorCode == EwErrorCode.EW_NO_ERROR ? Path.Combine(temporaryFolder, name, "addin.log") : "addin.log",
                 MaxArchiveFiles = 1,
                 ArchiveAboveSize = 10485760L,
                 ConcurrentWrites = false
             };
-            loggingConfiguration.AddTarget("file", (Target) file);
+            loggingConfiguration.AddTarget("file", file);
             // Debug and above go to the debugger output; only Error and Fatal reach the file.
-            LoggingRule rule1 = new LoggingRule("*", NLog.LogLevel.Debug, (Target) target2);
-            loggingConfiguration.LoggingRules.Add(rule1);
-            LoggingRule rule2 = new LoggingRule("*", NLog.LogLevel.Error, (Target) file);
-            loggingConfiguration.LoggingRules.Add(rule2);
+            loggingConfiguration.LoggingRules.Add(new LoggingRule("*", NLog.LogLevel.Debug, debuggerTarget));
+            loggingConfiguration.LoggingRules.Add(new LoggingRule("*", NLog.LogLevel.Error, file));
             // Assigning the configuration makes NLog apply the new targets and rules.
             LogManager.Configuration = loggingConfiguration;
             AddinContainer.RegisterInstance<Logger>(LogManager.GetLogger(name));
@@ -293,7 +290,7 @@ namespace ElectricalAddinSDK.General
             // Probes for "<simple name>.dll" only in the add-in folder; returning null leaves
             // resolution to the runtime's other handlers.
             string path = Path.Combine(this.currentCallerDllPath, new AssemblyName(args.Name).Name + ".dll");
-            return !File.Exists(path) ? (Assembly) null : Assembly.LoadFrom(path);
+            return !File.Exists(path) ? null : Assembly.LoadFrom(path);
         }
     }
 }
