@@ -26,7 +26,7 @@ namespace ElectricalAddinSDK.General
             typeof (EwAPIX).FullName,
             typeof (EwApplicationX).FullName
         };
-        private static Lazy<AddinContainer> lazy = new Lazy<AddinContainer>((Func<AddinContainer>) (() => new AddinContainer()));
+        private static Lazy<AddinContainer> lazy = new Lazy<AddinContainer>(() => new AddinContainer());
         /// <summary>
         /// Reset indexes a copied key array against Count, which relies on this collection keeping
         /// a stable key order.
@@ -55,7 +55,7 @@ namespace ElectricalAddinSDK.General
                 Assembly addinAssembly = AddinContainer.GetAddinAssembly();
                 // With no add-in on the stack, the first key whose type part matches is returned,
                 // whichever add-in stored it.
-                if (addinAssembly == (Assembly) null)
+                if (addinAssembly == null)
                 {
                     foreach (DictionaryEntry dictionaryEntry in AddinContainer.Instance.container)
                     {
@@ -65,10 +65,10 @@ namespace ElectricalAddinSDK.General
                 }
                 else
                 {
-                    string str = fullName + "," + addinAssembly.FullName;
+                    string key = fullName + "," + addinAssembly.FullName;
                     foreach (DictionaryEntry dictionaryEntry in AddinContainer.Instance.container)
                     {
-                        if ((string) dictionaryEntry.Key == str)
+                        if ((string) dictionaryEntry.Key == key)
                             return dictionaryEntry.Value as T;
                     }
                 }
@@ -76,9 +76,9 @@ namespace ElectricalAddinSDK.General
             catch
             {
                 // Any exception during lookup yields null rather than propagating.
-                return default (T);
+                return default;
             }
-            return default (T);
+            return default;
         }
 
         public static void RegisterInstance<TService>(TService instanceToStore) where TService : class
@@ -87,21 +87,21 @@ namespace ElectricalAddinSDK.General
             if (AddinContainer.Instance.listOfCommonTypes.Contains(fullName))
             {
                 // The first registration of a shared type wins; later ones are ignored.
-                if (!AddinContainer.Instance.container.Contains((object) fullName))
-                    AddinContainer.Instance.container[(object) fullName] = (object) instanceToStore;
+                if (!AddinContainer.Instance.container.Contains(fullName))
+                    AddinContainer.Instance.container[fullName] = instanceToStore;
             }
             else
             {
                 Assembly addinAssembly = AddinContainer.GetAddinAssembly();
                 // Nothing is stored when no add-in assembly is found on the stack.
-                if (addinAssembly == (Assembly) null)
+                if (addinAssembly == null)
                     return;
                 string key = fullName + "," + addinAssembly.FullName;
                 // An add-in that registers the same type again replaces its earlier instance.
-                if (AddinContainer.Instance.container.Contains((object) key))
-                    AddinContainer.Instance.container[(object) key] = (object) instanceToStore;
+                if (AddinContainer.Instance.container.Contains(key))
+                    AddinContainer.Instance.container[key] = instanceToStore;
                 else
-                    AddinContainer.Instance.container.Add((object) key, (object) instanceToStore);
+                    AddinContainer.Instance.container.Add(key, instanceToStore);
             }
         }
 
@@ -114,28 +114,28 @@ namespace ElectricalAddinSDK.General
         public void Reset()
         {
             Assembly addinAssembly = AddinContainer.GetAddinAssembly();
-            string[] array = new string[AddinContainer.Instance.container.Keys.Count];
-            AddinContainer.Instance.container.Keys.CopyTo((Array) array, 0);
-            List<string> stringList = new List<string>();
-            if (addinAssembly != (Assembly) null)
+            string[] keys = new string[AddinContainer.Instance.container.Keys.Count];
+            AddinContainer.Instance.container.Keys.CopyTo(keys, 0);
+            List<string> keysToRemove = new List<string>();
+            if (addinAssembly != null)
             {
                 for (int index = AddinContainer.Instance.container.Count - 1; index >= 0; --index)
                 {
-                    string str = array[index];
+                    string key = keys[index];
                     // A match on the comma and the assembly's full name, which is the suffix of each
                     // per-add-in key.
-                    if (str.EndsWith("," + addinAssembly.FullName, StringComparison.Ordinal))
-                        stringList.Add(str);
+                    if (key.EndsWith("," + addinAssembly.FullName, StringComparison.Ordinal))
+                        keysToRemove.Add(key);
                 }
             }
-            if (stringList.Count + this.listOfCommonTypes.Count == AddinContainer.Instance.container.Keys.Count)
-                stringList.AddRange((IEnumerable<string>) this.listOfCommonTypes);
-            stringList.ForEach((Action<string>) (key =>
+            if (keysToRemove.Count + this.listOfCommonTypes.Count == AddinContainer.Instance.container.Keys.Count)
+                keysToRemove.AddRange(this.listOfCommonTypes);
+            keysToRemove.ForEach(key =>
             {
-                if (AddinContainer.Instance.container[(object) key] is IDisposable disposable)
+                if (AddinContainer.Instance.container[key] is IDisposable disposable)
                     disposable.Dispose();
-                AddinContainer.Instance.container.Remove((object) key);
-            }));
+                AddinContainer.Instance.container.Remove(key);
+            });
         }
 
         private static Assembly GetAddinAssembly()
@@ -162,7 +162,7 @@ namespace ElectricalAddinSDK.General
             {
                 Console.WriteLine("There was a problem getting Add-in Assembly from this dll: " + ex.Message);
             }
-            return (Assembly) null;
+            return null;
         }
     }
 }
