@@ -144,7 +144,7 @@ namespace DSPlatformConnectionAddin.Controllers
 
             if (keepAliveTaskPassportApiClient == null || keepAliveTaskPassportApiClient.IsCompleted)
             {
-                keepAliveTaskPassportApiClient = KeepAlivePassportClient(keepAliveWaitingDuration, passportApiClient, false);
+                keepAliveTaskPassportApiClient = KeepAlivePassportClient(keepAliveWaitingDuration, false);
                 keepAliveTaskPassportApiClient.ConfigureAwait(false);
             }
 
@@ -233,7 +233,7 @@ namespace DSPlatformConnectionAddin.Controllers
 
             if (keepAliveTaskEcpPassportApiClient == null || keepAliveTaskEcpPassportApiClient.IsCompleted)
             {
-                keepAliveTaskEcpPassportApiClient = KeepAlivePassportClient(keepAliveWaitingDuration, prodCloudPassportApiClient, true);
+                keepAliveTaskEcpPassportApiClient = KeepAlivePassportClient(keepAliveWaitingDuration, true);
                 keepAliveTaskEcpPassportApiClient.ConfigureAwait(false);
             }
 
@@ -357,12 +357,12 @@ namespace DSPlatformConnectionAddin.Controllers
         /// Runs until the manager is disposed: waits one interval, blocks while offline, then checks
         /// the token on a pool thread.
         /// </summary>
-        private async Task KeepAlivePassportClient(TimeSpan interval, PassportApiClient client, bool isPublicCloudClient = false)
+        private async Task KeepAlivePassportClient(TimeSpan interval, bool isPublicCloudClient = false)
         {
             while (!disposedValue)
             {
                 await Task.Delay(interval);
-                client = isPublicCloudClient ? prodCloudPassportApiClient : passportApiClient;
+                PassportApiClient client = isPublicCloudClient ? prodCloudPassportApiClient : passportApiClient;
                 if (client == null || disposedValue)
                 {
                     continue;
