@@ -115,7 +115,7 @@ namespace ElectricalAddinSDK.General
             // read them. These are shared types, so a later registration of either one is ignored.
             AddinContainer.RegisterInstance<EwAPIX>(ewAPIX);
             AddinContainer.RegisterInstance<EwApplicationX>(ewApplicationX);
-            return this.OnConnectToFenvoLin(ewApplicationX, ewAPIX, (ManagedEwProgressDialog) null);
+            return this.OnConnectToFenvoLin(ewApplicationX, ewAPIX, null);
         }
 
         /// <summary>
